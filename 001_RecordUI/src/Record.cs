@@ -25,7 +25,7 @@ namespace RecordUI
         {
             // Returns -1 when len is shorter than Settings.csvBodyLen; callers cast the result to
             // a byte, so that case becomes 0xFF in the frame.
-            int m_rd_len = len - Settings.csvBodyLen;
+            int m_rd_len = len - (int)Settings.csvBodyLen;
             int j;
             if (m_rd_len < 0)
             {

@@ -8,7 +8,7 @@ namespace Ralmevik.NetStream
     /// <summary>
     /// Holds received byte segments without copying them; Count is the total across all segments.
     /// </summary>
-    internal class SegmentBuff
+    public class SegmentBuff
     {
         private readonly List<ArraySegment<byte>> _arrList = new List<ArraySegment<byte>>();
 

@@ -417,7 +417,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
             // The GPS mode is written both to this module's data and to the shared Settings, so
             // the two always hold the same value after a toggle.
             _m.ModuleData.BC.GpsMode  = uc_GpsMode1.ValueOn;
-            Ralmevik.TELDAREL.Cps.Core.Settings.GPSMode = uc_GpsMode1.ValueOn;
+            Ralmevik.TELDAREL.Cps.Settings.GPSMode = uc_GpsMode1.ValueOn;
         }
 
         protected override void Dispose(bool disposing)

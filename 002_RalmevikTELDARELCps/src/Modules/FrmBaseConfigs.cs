@@ -243,7 +243,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
             this.uc_RadioIdSelect.Visible = Settings.BasicSettingModule_RadioIdSelectVisable;
             // Always hidden, whatever the settings say.
             this.uc_MenuResetTime.Visible = false;
-            this.uc_NEqSwitch.Visible = Settings.BasicSettingModule_NEqSwitch;
+            this.uc_NEqSwitch.Visible = Settings.BasicSettingModule_NEqSwitchVisable;
         }
 
         private void Uc_PwdSet_OnButtonClicked(object sender, EventArgs e)
