@@ -132,7 +132,29 @@ namespace RecordUI
         public void Open()
         {
             if (!_serialPort.IsOpen)
+            {
                 _serialPort.Open();
+                // Mono never raises DataReceived, so there a background loop feeds the same handler.
+                if (Type.GetType("Mono.Runtime") != null)
+                    new Thread(PollReceived) { IsBackground = true }.Start();
+            }
+        }
+
+        private void PollReceived()
+        {
+            try
+            {
+                while (_serialPort.IsOpen)
+                {
+                    if (_serialPort.BytesToRead > 0)
+                        OnDataReceived(_serialPort, null);
+                    Thread.Sleep(10);
+                }
+            }
+            catch (Exception)
+            {
+                // The port was closed between the check and the read.
+            }
         }
 
         public void Close()

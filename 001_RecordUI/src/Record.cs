@@ -6,6 +6,10 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using static System.Resources.ResXFileRef;
 
+// The radio stand-in (stubs/RadioStandIn) and the tests frame with the program's own checksum.
+[assembly: InternalsVisibleTo("RadioStandIn")]
+[assembly: InternalsVisibleTo("Tests")]
+
 namespace RecordUI
 {
     static class Program
@@ -15,6 +19,7 @@ namespace RecordUI
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Record.OwnProgram = true;
             Application.Run(new Record());
         }
     }

@@ -312,7 +312,7 @@ namespace Ralmevik.TELDAREL.Cps
                 // None keeps the modal dialog open; channels written before the exception stay in
                 // the list.
                 this.DialogResult = System.Windows.Forms.DialogResult.None;
-                MessageBoxEx.Error("Error:" + ee.Message, "G.Error");
+                MessageBoxEx.Error("G.Error", "Error:" + ee.Message);
 
             }
         }

@@ -22,6 +22,8 @@ namespace Ralmevik.NetStream
             _waitEvent=new AutoResetEvent(false);
             _conncectThread =new Thread(Connect);
             _conncectThread.Name = "StreamConnectThread";
+            // A background thread, so it does not keep the program alive after its last window.
+            _conncectThread.IsBackground = true;
             _conncectThread.Start();
         }
         private void Connect()

@@ -223,6 +223,7 @@ namespace Ralmevik.NetStream
                 _isExited = false;
                 _dispatcherThread=new Thread(Dispatch);
                 _dispatcherThread.Name = "EventDispatcherThread";
+                _dispatcherThread.IsBackground = true;
                 _dispatcherThread.Start();
             }
 

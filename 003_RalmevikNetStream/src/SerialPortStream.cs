@@ -192,12 +192,32 @@ namespace Ralmevik.NetStream
                     // clean boundary.
                     serialPort.DiscardInBuffer();
                     State = StreamConnectState.Connected;
+                    // Mono never raises DataReceived, so a thread reads for it there.
+                    if (Type.GetType("Mono.Runtime") != null)
+                        new Thread(MonoReceiveLoop) { IsBackground = true }.Start();
                     ThrowConnect();
                 }
             }
             catch (Exception ex)
             {
                 ThrowConnectFail(-1, ex.Message);
+            }
+        }
+
+        private void MonoReceiveLoop()
+        {
+            try
+            {
+                while (serialPort.IsOpen)
+                {
+                    if (serialPort.BytesToRead > 0)
+                        DataReceived(serialPort, null);
+                    Thread.Sleep(1);
+                }
+            }
+            catch (Exception)
+            {
+                // The port was closed under the loop.
             }
         }
 

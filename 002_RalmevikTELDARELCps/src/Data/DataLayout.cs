@@ -54,7 +54,6 @@ namespace Ralmevik.TELDAREL.Cps.Data {
         /// </summary>
         public void R(byte[] data) {
             using (var ms = new MemoryStream(data)) {
-                Console.WriteLine(data[4476].ToString());
                 using (var r = new BinaryReader(ms)) {
                     Header = new DataLayoutHeader();
                     Header.R(r);

@@ -36,8 +36,7 @@ namespace Ralmevik.TELDAREL.Cps.Data {
                 this.Funcs.Add(funcInfo);
             }
 
-            // Guarantees a function 0 entry at the front. W then writes one more pair than
-            // FuncValidCnt says.
+            // Guarantees a function 0 entry at the front, counted in FuncValidCnt.
             if (Funcs.Exists(a => a.Func == 0)==false)
             {
                 Funcs.Insert(0, new RadioFuncDefInfo()
@@ -45,6 +44,7 @@ namespace Ralmevik.TELDAREL.Cps.Data {
                     Func = 0,
                     PressMode = 0
                 });
+                FuncValidCnt++;
             }
         }
 

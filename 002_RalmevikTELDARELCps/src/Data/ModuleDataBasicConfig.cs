@@ -173,16 +173,13 @@ namespace Ralmevik.TELDAREL.Cps.Data
             {
                 this.BC.nPassWordLen = 8;
             }
-            // The password field is always 8 bytes after the length byte: 8 are read when the
-            // length is non-zero, otherwise all 8 are skipped.
+            // The password field is always 8 bytes after the length byte: the length's worth are
+            // read and the rest skipped.
             if (BC.nPassWordLen > 0)
             {
-                this.BC.Password = r.ReadASCIIStringEx(8, false);
+                this.BC.Password = r.ReadASCIIStringEx(BC.nPassWordLen, false);
             }
-            else
-            {
-                r.BaseStream.Seek(8 - BC.nPassWordLen,SeekOrigin.Current);
-            }
+            r.BaseStream.Seek(8 - BC.nPassWordLen,SeekOrigin.Current);
 
             this.BC.Fm_freq = r.ReadUInt16();
 

@@ -227,7 +227,7 @@ namespace Ralmevik.TELDAREL.Cps.Data
         }
 
         /// <summary>
-        /// Writes the used count, then used.Count records taken from the front of ChannelList, then
+        /// Writes the used count, then the used records in ChannelList order, then
         /// filler so the total stays MAX_CHANNEL_NUM records. The names follow in the same pattern.
         /// </summary>
         public override void W(System.IO.BinaryWriter w)
@@ -241,9 +241,7 @@ namespace Ralmevik.TELDAREL.Cps.Data
             }
             for (int i = 0; i < usedChList.Count; i++)
             {
-                // Records are taken by list position, not by which entries are available. An
-                // unavailable entry in that range is written with Index 65535.
-                ChannelData channelData = this.ChannelList[i];
+                ChannelData channelData = usedChList[i];
                 if (channelData.Available)
                 {
                     w.Write(channelData.Index);
@@ -326,9 +324,8 @@ namespace Ralmevik.TELDAREL.Cps.Data
 
             for (int j = 0; j < usedChList.Count; j++)
             {
-                // Names are also taken by list position, so they line up with the records written
-                // above.
-                w.WriteStringGBKWithMaxLength(ChannelList[j].Name, SIZE_OF_CHANNEL_NAME);
+                // Names follow the used list too, so they line up with the records written above.
+                w.WriteStringGBKWithMaxLength(usedChList[j].Name, SIZE_OF_CHANNEL_NAME);
             }
             if (this.OriginalNum > usedChList.Count)
             {
@@ -347,7 +344,7 @@ namespace Ralmevik.TELDAREL.Cps.Data
             }
         }
         /// <summary>
-        /// Takes the lowest unused index from 1 to MAX_CHANNEL_NUM, so slot 0 is never handed out.
+        /// Takes the lowest unused index from 1 to MAX_CHANNEL_NUM - 1, so slot 0 is never handed out.
         /// Returns null when every index is taken. The default name shows the index plus one.
         /// </summary>
         public ChannelData CreateNew(byte type = 1,string name = null)
@@ -356,7 +353,7 @@ namespace Ralmevik.TELDAREL.Cps.Data
             int lostI = 0;
             int i = 1;
             List<ChannelData> usedChList = ChannelList.FindAll(a => a.Available);
-            while (i <= MAX_CHANNEL_NUM)
+            while (i < MAX_CHANNEL_NUM)
             {
                 if (!usedChList.Exists(a => a.Index == i))
                 {

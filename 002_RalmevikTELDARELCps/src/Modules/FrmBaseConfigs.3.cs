@@ -1,9 +1,5 @@
 using Ralmevik.TELDAREL.Cps.Core;
-using Ralmevik.TELDAREL.Cps.Core.Config;
-using Ralmevik.TELDAREL.Cps.Core.Config.Tones;
-using Ralmevik.TELDAREL.Cps.Core.Radios;
 using Ralmevik.TELDAREL.Cps.Helpers;
-using Ralmevik.TELDAREL.Cps.Modules.Comm.FrmBaseConfigs;
 using Ralmevik.TELDAREL.Cps.Pages;
 using Ralmevik.TELDAREL.Cps.UI;
 using Ralmevik.TELDAREL.Cps.UI.Ucs;

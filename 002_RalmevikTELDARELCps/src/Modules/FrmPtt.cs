@@ -1,9 +1,6 @@
-using Ralmevik.TELDAREL.Cps.Configs;
 using Ralmevik.TELDAREL.Cps.Core;
 using Ralmevik.TELDAREL.Cps.Data;
 using Ralmevik.TELDAREL.Cps.Interfaces;
-using Ralmevik.TELDAREL.Cps.IO;
-using Ralmevik.TELDAREL.Cps.Middletier;
 using Ralmevik.TELDAREL.Cps.Modules;
 using Ralmevik.TELDAREL.Cps.Pages;
 using Ralmevik.TELDAREL.Cps.UI.Ucs;

@@ -365,6 +365,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
             this.dgv_Channel2.TabIndex = 0;
             this.dgv_Channel2.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_Channel2_CellClick);
             this.dgv_Channel2.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgv_Channel2_CellFormatting);
+            this.dgv_Channel2.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgv_Channel2_DataError);
             this.dgv_Channel2.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dgv_Channel2_RowPostPaint);
             this.dgv_Channel2.MouseClick += new System.Windows.Forms.MouseEventHandler(this.dgv_Channel2_MouseClick);
             // 

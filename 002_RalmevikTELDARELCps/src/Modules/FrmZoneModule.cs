@@ -62,11 +62,11 @@ namespace Ralmevik.TELDAREL.Cps.Modules
         {
             isBind = true;
             InitializeComponent();
-            lv_main.UseDoubleBuffer();
+            UI.Ucs.TableLayoutControlEx.UseDoubleBuffer(lv_main);
             dgv_Channel1.AutoGenerateColumns = false;
             dgv_Channel2.AutoGenerateColumns = false;
-            dgv_Channel1.UseDoubleBuffer();
-            dgv_Channel2.UseDoubleBuffer();
+            UI.Ucs.TableLayoutControlEx.UseDoubleBuffer(dgv_Channel1);
+            UI.Ucs.TableLayoutControlEx.UseDoubleBuffer(dgv_Channel2);
 
             _m = m;
 
@@ -897,7 +897,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
         {
             try
             {
-                var next = dgv_Channel1.Rows[e.RowIndex];
+                var next = dgv_Channel2.Rows[e.RowIndex];
                 var msg = e.Exception.Message;
             }
             catch (Exception)

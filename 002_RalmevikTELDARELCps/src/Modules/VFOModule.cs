@@ -11,6 +11,15 @@ namespace Ralmevik.TELDAREL.Cps.Modules
     /// </summary>
     class VFOModule : ModuleBase
     {
+        /// <summary>
+        /// The mode of a VFO, as its Type byte stores it (the channel types' values).
+        /// </summary>
+        public enum ScanModeEnum : byte
+        {
+            Analog = 1,
+            Digital = 3,
+        }
+
         public VFOModule(IModuleService service, CpsFile file) : base(service, file)
         {
 

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Ralmevik.TELDAREL.Cps.Utils;
-using Ralmevik.TELDAREL.Cps.Communications;
-using Ralmevik.TELDAREL.Cps.Forms;
 using Ralmevik.TELDAREL.Cps.Core;
 using Ralmevik.TELDAREL.Cps.Pages;
 

@@ -12,7 +12,16 @@ namespace Ralmevik.TELDAREL.Cps.Modules
         public frm_HomePage(IModule module)
             : base(module)
         {
-            InitializeComponent();
+            // Under Mono the browser needs an engine that may not be installed: the page then
+            // stays empty instead of failing.
+            try
+            {
+                InitializeComponent();
+            }
+            catch (Exception e) when (e is TypeLoadException || e is TypeInitializationException || e is FileNotFoundException || e is DllNotFoundException)
+            {
+                Console.WriteLine(e.Message);
+            }
         }
 
         public override void ChangeLanguage(I18n lang)
@@ -22,10 +31,11 @@ namespace Ralmevik.TELDAREL.Cps.Modules
             // The page is a local file named from the language, such as home\en-US-index.html for
             // a Name of "en-US", so each supported language needs a matching file under the
             // application folder.
-            string homeFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "home\\" + lang.CurrentLang.Name + "-index.html");
+            string homeFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "home", lang.CurrentLang.Name + "-index.html");
             // An absolute path gives a file URI; reassigning Url on every language change reloads
             // the page.
-            webBrowser1.Url = new Uri(homeFile);
+            if (webBrowser1 != null)
+                webBrowser1.Url = new Uri(homeFile);
         }
 
         /// <summary> 

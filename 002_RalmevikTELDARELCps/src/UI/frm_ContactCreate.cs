@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Ralmevik.TELDAREL.Cps.UI.Base;
 using Ralmevik.TELDAREL.Cps.Data;
-using Ralmevik.TELDAREL.Cps.Utils;
 using Ralmevik.TELDAREL.Cps.Core;
 
 namespace Ralmevik.TELDAREL.Cps.UI

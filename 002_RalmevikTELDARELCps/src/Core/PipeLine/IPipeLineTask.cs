@@ -4,6 +4,21 @@ using Ralmevik.TELDAREL.Cps.Protocol.Trips;
 
 namespace Ralmevik.TELDAREL.Cps.Core.PipeLine
 {
+    /// <summary>
+    /// A task the pipeline runs: Execute queues its first trips.
+    /// </summary>
+    public interface IPipeLineTask
+    {
+        PipeLineTaskResult Execute(PipeLineContext context);
+    }
+
+    /// <summary>
+    /// A task whose progress the progress window shows.
+    /// </summary>
+    public interface IProcessProgressReport
+    {
+    }
+
     public class TaskProgressEventArgs : EventArgs
     {
         public IProcessProgressReport Task { get; set; }

@@ -144,8 +144,13 @@ namespace Ralmevik.TELDAREL.Cps.Core.PipeLine
                                 else
                                 {
                                     PwdReadCount += 1;
-                                    trip.Reset();
-                                    _context.Enqueue(trip);
+                                    // Reset on a new task like the other follow-ups: reset here, the
+                                    // trip would look unfinished to the pipeline, which then times it out.
+                                    Task.Factory.StartNew(() =>
+                                    {
+                                        trip.Reset();
+                                        _context.Enqueue(trip);
+                                    });
                                 }
                                 break;
                             // These results end neither way, so the task raises no finish event.
@@ -214,7 +219,7 @@ namespace Ralmevik.TELDAREL.Cps.Core.PipeLine
             int num = Settings.baudRateHigh;
             var nextTrip = new ReadCpsDataOneTimeTrip(new TestReadDataOneTimeRequest(), TotalBytesToRead)
             {
-                TimeoutDely = 100000 * (230400 / num)
+                TimeoutDely = (int)(100000 * (230400.0 / num))
             };
             nextTrip.OnDataRcv += _nextTrip_OnDataRcv;
             nextTrip.OnFinished += (s, e) =>

@@ -201,9 +201,9 @@ namespace Ralmevik.TELDAREL.Cps.Core.PipeLine
                     if (_currentTrip != null)
                     {
                         var bytes = _currentTrip.GetBytesData();
+                        _mre.Reset();
                         _netStream.Send(bytes);
                         _currentTrip.SendTime = DateTime.Now;
-                        _mre.Reset();
                         //发送超时时间
                         int timeout = _currentTrip.TimeoutDely != 0 ? _currentTrip.TimeoutDely : Settings.NetwaitInterval;
                         if(timeout< Settings.NetwaitInterval)

@@ -1,5 +1,4 @@
 using Ralmevik.TELDAREL.Cps.DTO;
-using Ralmevik.TELDAREL.Cps.UI.Helpers;
 using Ralmevik.TELDAREL.Cps.Helpers;
 using Ralmevik.TELDAREL.Cps.Modules;
 using System;

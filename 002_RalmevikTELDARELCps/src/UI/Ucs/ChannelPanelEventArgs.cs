@@ -12,4 +12,13 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
         public byte ChannelType { get; set; }
         public Dir Dir { get; set; }
     }
+
+    /// <summary>
+    /// The way an editor moved from one channel to the next.
+    /// </summary>
+    enum Dir
+    {
+        Prev,
+        Next
+    }
 }

@@ -1,5 +1,3 @@
-using Ralmevik.TELDAREL.Cps.UI.Forms;
-using Ralmevik.TELDAREL.Cps.UI.PopuControl;
 
 namespace Ralmevik.TELDAREL.Cps.UI.Ucs
 {

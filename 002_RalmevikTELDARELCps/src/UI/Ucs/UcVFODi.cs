@@ -6,11 +6,7 @@ using Ralmevik.TELDAREL.Cps.Core;
 using System.Linq;
 using Ralmevik.TELDAREL.Cps.Interfaces;
 using Ralmevik.TELDAREL.Cps.DTO;
-using Ralmevik.TELDAREL.Cps.Services;
-using Ralmevik.TELDAREL.Cps.UI.Forms;
 using Ralmevik.TELDAREL.Cps.Helpers;
-using Ralmevik.TELDAREL.Cps.Perferences;
-using Ralmevik.TELDAREL.Cps.UI.PopuControl;
 
 namespace Ralmevik.TELDAREL.Cps.UI.Ucs
 {

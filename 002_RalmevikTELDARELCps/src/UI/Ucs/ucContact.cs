@@ -1,4 +1,3 @@
-using CsvTool;
 using System;
 using System.Text;
 using System.Windows.Forms;

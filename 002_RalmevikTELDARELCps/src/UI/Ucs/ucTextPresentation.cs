@@ -185,7 +185,7 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
         }
         #region ILanguageChangeAble 成员
 
-        void ILanguageChangeAble.ChangeLanguage(I18n.I18n i18)
+        void ILanguageChangeAble.ChangeLanguage(I18n i18)
         {
             // An empty token keeps the text set at design time.
             if (!string.IsNullOrEmpty(this.ValueTitleLangToken))

@@ -99,7 +99,7 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
         /// The key numbers 1 to 11 follow the box order from digital call-out to group beep.
         /// Reordering the boxes needs matching language entries.
         /// </summary>
-        public void ChangeLanguage(I18n.I18n lang)
+        public void ChangeLanguage(I18n lang)
         {
             lbl_Title.Text = lang.GetString("BaseConfigsModule.Tone.Title");
             uc_DigCallOut.Text = lang.GetString("BaseConfigsModule.Tone.1");

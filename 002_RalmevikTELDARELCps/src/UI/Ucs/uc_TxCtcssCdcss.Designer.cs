@@ -1,4 +1,3 @@
-using Ralmevik.TELDAREL.Cps.UI.Controls;
 using System.ComponentModel;
 using System.Windows.Forms;
 

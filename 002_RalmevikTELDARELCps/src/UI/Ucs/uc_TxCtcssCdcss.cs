@@ -1,4 +1,3 @@
-using Ralmevik.TELDAREL.Cps.UI.Controls;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -13,6 +12,9 @@ public partial class uc_TxCtcssCdcss : UserControl
     public string                                       uc_Sub_first { get; private set; } = "";
     public string                                       TextMain { get => uc_Main.ValueTitle; set => uc_Main.ValueTitle=value; }
     public string                                       TextSub { get => uc_Sub.ValueTitle; set => uc_Sub.ValueTitle=value; }
+    public                                              uc_TxCtcssCdcss() : this(1)
+    {
+    }
     public                                              uc_TxCtcssCdcss(int mode)
     {
         InitializeComponent();

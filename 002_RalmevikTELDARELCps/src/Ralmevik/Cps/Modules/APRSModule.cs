@@ -1,3 +1,4 @@
+using Ralmevik.TELDAREL.Cps;
 using Ralmevik.TELDAREL.Cps.Core;
 using Ralmevik.TELDAREL.Cps.Data;
 using Ralmevik.TELDAREL.Cps.Helpers;

@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Ralmevik.TELDAREL.Cps.Data.Helper;
 using Ralmevik.TELDAREL.Cps.Pages;
 using Ralmevik.TELDAREL.Cps.UI.Ucs;
 using Ralmevik.Cps.Data;
-using Ralmevik.Cps.UI.Ucs;
-using CommonCore;
 
 namespace Ralmevik.Cps.Modules
 {

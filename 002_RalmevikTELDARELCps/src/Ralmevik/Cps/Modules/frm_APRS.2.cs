@@ -6,7 +6,6 @@ using Ralmevik.TELDAREL.Cps;
 using Ralmevik.TELDAREL.Cps.Helpers;
 using Ralmevik.TELDAREL.Cps.Pages;
 using Ralmevik.TELDAREL.Cps.UI.Ucs;
-using Ralmevik.TELDAREL.Cps.Utilities;
 using Ralmevik.Cps.Data;
 using Ralmevik.Cps.Utilities;
 

@@ -1,11 +1,7 @@
-using Ralmevik.TELDAREL.Model.Protocol;
-using Ralmevik.TELDAREL.Model.Service;
 using Ralmevik.TELDAREL.Cps.Pages;
 using Ralmevik.TELDAREL.Cps;
-using Ralmevik.TELDAREL.Cps.Controls;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Ralmevik.TELDAREL.Lib.Protocol;
 
 namespace Ralmevik.Cps.Modules
 {
@@ -279,6 +275,7 @@ namespace Ralmevik.Cps.Modules
             }
         }
 
+        /* An earlier CTCSSInfo, left out of the build: frm_APRS.5.cs and frm_APRS.6.cs hold the fuller one.
         /// <summary>
         /// One item type backs several lists: None, CTCSSValues, CDCSSValues and CDCSSInverse. Lv
         /// is numbered per list, so Lv 1 means a different code in each one. The selected transmit
@@ -545,6 +542,7 @@ namespace Ralmevik.Cps.Modules
             public byte Lv { get; set; }
             public string Desc { get; private set; }
         }
+        */
 
         #endregion
     }

@@ -217,12 +217,12 @@ namespace Ralmevik.Cps.Modules
 
             uc_txInterval.Value = (decimal)ap.APRSData.txInterval;
             // Keeps the raw interval apart from the control value.
-            number = ap.APRSData.txInterval;
-            uc_roamingSW.SetDDLValue(a => (int)a == ap.APRSData.roamingSW);
+            number = ap.APRSData.altData;
+            uc_roamingSW.SetDDLValue(a => ((roamingSWInfo)a).Lv == ap.APRSData.roamingSW);
             SetDDLValueAltType(a => ((altTypeInfo)a).Lv == ap.APRSData.altType);
             // Any nonzero altitude type counts as true, not just 1.
             distance = ap.APRSData.altType == 0 ? false : true;
-            uc_timedTx.SetDDLValue(a => (int)a == ap.APRSData.fixedTime);
+            uc_timedTx.SetDDLValue(a => ((TimedTxInfo)a).Lv == ap.APRSData.timedTx);
             // With GPS mode off, the fixed-beacon value is forced to 1 in the data itself, not
             // just on screen. The control is then disabled, since ValueEnable takes the GpsMode
             // value, which is false here.
@@ -231,9 +231,9 @@ namespace Ralmevik.Cps.Modules
                 ap.APRSData.fixedBeacon = 1;
                 uc_fixedBeacon.ValueEnable = _m.CpsFile.Data.Bc.BC.GpsMode;
             }
-            // Matched by OrderKey, not by list position.
-            uc_fixedBeacon.SetDDLValue(a => ((fixedBeaconInfo)a).OrderKey == ap.APRSData.fixedBeacon);
-            uc_dispTime.SetDDLValue(a => (int)a == ap.APRSData.dispTime);
+            // Matched by Lv, not by list position.
+            uc_fixedBeacon.SetDDLValue(a => ((fixedBeaconInfo)a).Lv == ap.APRSData.fixedBeacon);
+            uc_dispTime.SetDDLValue(a => ((dispTimeInfo)a).Lv == ap.APRSData.dispTime);
 
             uc_altData.Value = (decimal)ap.APRSData.altData;
             // Coordinates are stored as integers scaled by 100000. For example, 3912345 is shown
@@ -253,8 +253,8 @@ namespace Ralmevik.Cps.Modules
             uc_txFreq8.Value = (decimal)ap.APRSData.txFreq8 / 1000000;
             uc_targetCallID.Value = ap.APRSData.targetCallID;
             uc_sourceCallID.Value = ap.APRSData.sourceCallID;
-            uc_targetSSID.SetDDLValue(a => (int)a == ap.APRSData.targetSSID);
-            uc_sourceSSID.SetDDLValue(a => (int)a == ap.APRSData.sourceSSID);
+            uc_targetSSID.SetDDLValue(a => ((targetCallIDInfo)a).Lv == ap.APRSData.targetSSID);
+            uc_sourceSSID.SetDDLValue(a => ((sourceSSIDInfo)a).Lv == ap.APRSData.sourceSSID);
             // Table and icon are held as non-string values in the data, so they are turned into
             // text for the text boxes.
             uc_postTable.Value = ap.APRSData.postTable.ToString();
@@ -262,9 +262,9 @@ namespace Ralmevik.Cps.Modules
             uc_txText.Text = ap.APRSData.txText;
             uc_PreTime.Value = ap.APRSData.txDelay;
             uc_txDelay.Value = ap.APRSData.PreTime;
-            // Matched on the Lv value cast to int, so the subaudio enum and Lv must use the same
+            // Matched on the Lv value cast to int, so the stored txSubTone and Lv must use the same
             // numbers.
-            uc_txSubTone.SetDDLValue(a => (int)((txSubToneInfo)a).Lv == (int)ap.APRSData.subaudio);
+            uc_txSubTone.SetDDLValue(a => (int)((txSubToneInfo)a).Lv == (int)ap.APRSData.txSubTone);
 
             // The subaudio index decides which tone lists load. Index 0 gives no tone, with both
             // boxes disabled. Index 1 gives CTCSS values, with DCS disabled. Index 2 gives DCS
@@ -311,15 +311,16 @@ namespace Ralmevik.Cps.Modules
                 }
             }
             // Must come after the lists above are loaded. A stored code missing from the current
-            // list cannot be selected.
-            uc_CTCSS.SetDDLValue(a => ((CTCSSInfo)a).OrderKey == ap.APRSData.CTCSS);
-            uc_DCS.SetDDLValue(a => ((CTCSSInfo)a).OrderKey == ap.APRSData.DCS);
-            uc_txPower.SetDDLValue(a => (int)a == ap.APRSData.txPower);
-            uc_passAll.SetDDLValue(a => (int)a == ap.APRSData.passAll);
-            uc_beepTone.SetDDLValue(a => (int)a == ap.APRSData.beepTone);
-            uc_txFreqBand.SetDDLValue(a => (int)a == ap.APRSData.txFreqBand);
-            uc_NSLatitude.SetDDLValue(a => (int)a == ap.APRSData.NSLatitude);
-            uc_EWlongitude.SetDDLValue(a => (int)a == ap.APRSData.EWlongitude);
+            // list cannot be selected. The keys are the ones CollectValues stores: the tone times
+            // ten, the code as is.
+            uc_CTCSS.SetDDLValue(a => (ushort)(((CTCSSInfo)a).Lv * 10) == ap.APRSData.CTCSS);
+            uc_DCS.SetDDLValue(a => (ushort)((CTCSSInfo)a).Lv == ap.APRSData.DCS);
+            uc_txPower.SetDDLValue(a => ((Power_Select)a).Value == ap.APRSData.txPower);
+            uc_passAll.SetDDLValue(a => ((passAllInfo)a).Lv == ap.BitOne.passAll);
+            uc_beepTone.SetDDLValue(a => ((beepToneInfo)a).Lv == ap.BitOne.beepTone);
+            uc_txFreqBand.SetDDLValue(a => (((txFreqBandInfo)a).Value != 0) == ap.BitOne.txFreqBand);
+            uc_NSLatitude.SetDDLValue(a => ((NSLatitudeInfo)a).Lv == ap.APRSData.NSLatitude);
+            uc_EWlongitude.SetDDLValue(a => ((EWlongitudeInfo)a).Lv == ap.APRSData.EWlongitude);
             uc_position.ValueOn = ap.BitOne.position;
             uc_micE.ValueOn = ap.BitOne.micE;
             uc_object_A.ValueOn = ap.BitOne.object_A;

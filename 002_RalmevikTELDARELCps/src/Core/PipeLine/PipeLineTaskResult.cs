@@ -1,0 +1,10 @@
+namespace Ralmevik.TELDAREL.Cps.Core.PipeLine
+{
+    public enum PipeLineTaskResult
+    {
+        Running,
+        Continue,
+        Success,
+        Failure
+    }
+}

@@ -1,0 +1,253 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Ralmevik.Cps.Helpers;
+using Ralmevik.TELDAREL.Cps.Data;
+using Ralmevik.TELDAREL.Cps.Helpers;
+using Ralmevik.TELDAREL.Cps.Pages;
+using Ralmevik.TELDAREL.Cps.UI.Ucs;
+
+namespace Ralmevik.TELDAREL.Cps.Modules
+{
+    /// <summary>
+    /// Channel list. The channel editors write into the channels themselves, so the page has
+    /// nothing to collect.
+    /// </summary>
+    class frm_ChannelModule : frm_PageBase
+    {
+        private const string NoneText = "- / -";
+        private readonly ChannelModule _m;
+        private I18n _lang;
+
+        private ToolStrip toolStrip1;
+        private ToolStripButton btn_CreateAn;
+        private ToolStripButton btn_CreateDi;
+        private ToolStripButton btn_MutiCreate;
+        private ToolStripButton btn_Edit;
+        private ToolStripButton btn_Del;
+        private ListView lv_main;
+        private ColumnHeader colIndex;
+        private ColumnHeader colName;
+        private ColumnHeader colType;
+        private ColumnHeader colRx;
+        private ColumnHeader colTx;
+        private Label lbl_Cnt;
+
+        public frm_ChannelModule(ChannelModule m) : base(m)
+        {
+            InitializeComponent();
+            _m = m;
+            if (_m.MData != null)
+                BindData();
+        }
+
+        protected override void Module_DataObjectChanged(object sender, EventArgs e)
+        {
+            BindData();
+        }
+
+        public override void ChangeLanguage(I18n lang)
+        {
+            base.ChangeLanguage(lang);
+            _lang = lang;
+            btn_CreateAn.Text = lang.GetString("ChannelModule.CreateAn");
+            btn_CreateDi.Text = lang.GetString("ChannelModule.CreateDi");
+            btn_MutiCreate.Text = lang.GetString("ChannelModule.MutiCreate");
+            btn_Edit.Text = lang.GetString("ChannelModule.Edit");
+            btn_Del.Text = lang.GetString("ChannelModule.Del");
+            colIndex.Text = lang.GetString("ChannelModule.ColIndex");
+            colName.Text = lang.GetString("ChannelModule.ColName");
+            colType.Text = lang.GetString("ChannelModule.ColType");
+            colRx.Text = lang.GetString("ChannelModule.ColRx");
+            colTx.Text = lang.GetString("ChannelModule.ColTx");
+            BindData();
+        }
+
+        private void BindData()
+        {
+            if (InvokeRequired)
+            {
+                Invoke(new MethodInvoker(BindData));
+                return;
+            }
+            var selected = lv_main.GetSelectedTag<ChannelData>();
+            lbl_Cnt.Text = NoneText;
+            lv_main.BeginUpdate();
+            lv_main.Items.Clear();
+            if (_m.MData == null)
+            {
+                lv_main.EndUpdate();
+                return;
+            }
+            var chs = _m.MData.ChannelList.FindAll(a => a.Available);
+            // Frequencies are stored in Hz and shown in MHz; the index is shown 1-based.
+            chs.ForEach(ci => lv_main.Items.Add(new ListViewItem(new[]
+            {
+                (ci.Index + 1).ToString(), ci.Name,
+                _lang != null ? _lang.GetString("ChannelModule.Type." + ci.Type) : ci.Type.ToString(),
+                ((decimal)ci.RxFreq / 1000000).ToString("0.000000"),
+                ((decimal)ci.TxFreq / 1000000).ToString("0.000000")
+            }) { Tag = ci }).Selected = ci == selected);
+            lv_main.EndUpdate();
+            lbl_Cnt.Text = string.Format("{0} / {1}", chs.Count, _m.MData.MAX_CHANNEL_NUM);
+        }
+
+        /// <summary>
+        /// Type 1 is analog; the others are digital and open the digital editor.
+        /// </summary>
+        private void Edit(ChannelData ci)
+        {
+            Form editor;
+            if (ci.Type == 1)
+            {
+                var an = new frm_ChannelEditor_An(ci);
+                an.ChannelChanged += Editor_ChannelChanged;
+                editor = an;
+            }
+            else
+            {
+                var di = new frm_ChannelEditor_Di(ci);
+                di.ChannelChanged += Editor_ChannelChanged;
+                editor = di;
+            }
+            using (editor)
+            {
+                editor.ShowDialog(this);
+            }
+            BindData();
+        }
+
+        private void Editor_ChannelChanged(object sender, ChannelPanelEventArgs e)
+        {
+            BindData();
+        }
+
+        private void Create(byte type)
+        {
+            if (_m.MData == null) return;
+            // CreateNew gives null when every channel index is taken.
+            var ci = _m.MData.CreateNew(type);
+            if (ci == null)
+            {
+                MessageBoxEx.Warn("G.Warn", "ChannelModule.MaxChannels");
+                return;
+            }
+            BindData();
+            Edit(ci);
+        }
+
+        private void btn_CreateAn_Click(object sender, EventArgs e)
+        {
+            Create(1);
+        }
+
+        private void btn_CreateDi_Click(object sender, EventArgs e)
+        {
+            Create(3);
+        }
+
+        /// <summary>
+        /// The new channels copy the last channel and follow it, so they start at its index plus
+        /// one.
+        /// </summary>
+        private void btn_MutiCreate_Click(object sender, EventArgs e)
+        {
+            var last = _m.MData?.ChannelList.LastOrDefault(a => a.Available);
+            if (last == null) return;
+            using (var frm = new frm_ChannelMutiCreate(last))
+            {
+                frm.ShowDialog(this);
+            }
+            BindData();
+        }
+
+        private void btn_Edit_Click(object sender, EventArgs e)
+        {
+            var ci = lv_main.GetSelectedTag<ChannelData>();
+            if (ci != null)
+                Edit(ci);
+        }
+
+        /// <summary>
+        /// A deleted channel's slot gets an empty record again. Zones and scan lists that name it
+        /// drop it when the file is written.
+        /// </summary>
+        private void btn_Del_Click(object sender, EventArgs e)
+        {
+            if (lv_main.SelectedItems.Count == 0) return;
+            if (MessageBoxEx.Confirm("G.ConfirmTitle", "ChannelModule.DelConfirm") != DialogResult.Yes)
+                return;
+            foreach (ListViewItem item in lv_main.SelectedItems)
+            {
+                var ci = (ChannelData)item.Tag;
+                _m.MData.ChannelList[ci.Index] = new ChannelData { Index = 65535 };
+            }
+            BindData();
+        }
+
+        private void InitializeComponent()
+        {
+            toolStrip1 = new ToolStrip();
+            btn_CreateAn = new ToolStripButton();
+            btn_CreateDi = new ToolStripButton();
+            btn_MutiCreate = new ToolStripButton();
+            btn_Edit = new ToolStripButton();
+            btn_Del = new ToolStripButton();
+            lv_main = new ListView();
+            colIndex = new ColumnHeader { Text = "序号", Width = 80 };
+            colName = new ColumnHeader { Text = "名称", Width = 200 };
+            colType = new ColumnHeader { Text = "类型", Width = 120 };
+            colRx = new ColumnHeader { Text = "接收频率[MHz]", Width = 150 };
+            colTx = new ColumnHeader { Text = "发射频率[MHz]", Width = 150 };
+            lbl_Cnt = new Label();
+            toolStrip1.SuspendLayout();
+            SuspendLayout();
+
+            btn_CreateAn.Text = "增加模拟信道";
+            btn_CreateAn.Click += btn_CreateAn_Click;
+            btn_CreateDi.Text = "增加数字信道";
+            btn_CreateDi.Click += btn_CreateDi_Click;
+            btn_MutiCreate.Text = "批量增加";
+            btn_MutiCreate.Click += btn_MutiCreate_Click;
+            btn_Edit.Text = "修改";
+            btn_Edit.Click += btn_Edit_Click;
+            btn_Del.Text = "删除";
+            btn_Del.Click += btn_Del_Click;
+            toolStrip1.GripStyle = ToolStripGripStyle.Hidden;
+            toolStrip1.Items.AddRange(new ToolStripItem[] { btn_CreateAn, btn_CreateDi, btn_MutiCreate, new ToolStripSeparator(), btn_Edit, btn_Del });
+            toolStrip1.Name = "toolStrip1";
+
+            lv_main.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            lv_main.Columns.AddRange(new[] { colIndex, colName, colType, colRx, colTx });
+            lv_main.FullRowSelect = true;
+            lv_main.GridLines = true;
+            lv_main.HideSelection = false;
+            lv_main.Location = new Point(5, 28);
+            lv_main.Name = "lv_main";
+            lv_main.Size = new Size(729, 391);
+            lv_main.View = View.Details;
+            lv_main.DoubleClick += btn_Edit_Click;
+
+            lbl_Cnt.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            lbl_Cnt.AutoSize = true;
+            lbl_Cnt.Location = new Point(8, 422);
+            lbl_Cnt.Name = "lbl_Cnt";
+            lbl_Cnt.Text = NoneText;
+
+            AutoScaleDimensions = new SizeF(7F, 17F);
+            AutoScaleMode = AutoScaleMode.Font;
+            ClientSize = new Size(739, 446);
+            Controls.Add(lbl_Cnt);
+            Controls.Add(lv_main);
+            Controls.Add(toolStrip1);
+            Font = new Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, 134);
+            Name = "frm_ChannelModule";
+            Padding = new Padding(5, 0, 5, 5);
+            toolStrip1.ResumeLayout(false);
+            toolStrip1.PerformLayout();
+            ResumeLayout(false);
+            PerformLayout();
+        }
+    }
+}

@@ -1,0 +1,46 @@
+// Stand-in for the outside PopupControl library (its Popup class), which no package serves: a
+// drop-down window that hosts one control. The hosted control closes it with Parent.Hide(), and
+// that raises Closed as a Close() does.
+using System.Windows.Forms;
+
+namespace PopupControl
+{
+    public class Popup : ToolStripDropDown
+    {
+        private bool _closing;
+        private bool _redirecting;
+
+        public Popup(Control content)
+        {
+            AutoSize = false;
+            Padding = Padding.Empty;
+            Margin = Padding.Empty;
+            var host = new ToolStripControlHost(content) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty };
+            Size = content.Size;
+            Items.Add(host);
+        }
+
+        protected override void OnClosing(ToolStripDropDownClosingEventArgs e)
+        {
+            base.OnClosing(e);
+            _closing = !e.Cancel;
+        }
+
+        /// <summary>
+        /// Hiding goes through Close, so Closing and Closed are raised however the popup goes.
+        /// </summary>
+        protected override void SetVisibleCore(bool visible)
+        {
+            if (!visible && Visible && !_closing && !_redirecting)
+            {
+                _redirecting = true;
+                try { Close(); }
+                finally { _redirecting = false; }
+                return;
+            }
+            if (visible)
+                _closing = false;
+            base.SetVisibleCore(visible);
+        }
+    }
+}
