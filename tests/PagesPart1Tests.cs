@@ -41,12 +41,12 @@ namespace Tests
             _host.Dispose();
         }
 
-        private T Open<T>(string name, out frm_PageBaseAccess page) where T : IModule
+        private T Open<T>(string name, out PageAccess page) where T : IModule
         {
             var m = (T)App.Instance.ModuleService.GetModule(name);
             m.Show(_dock);
             Application.DoEvents();
-            page = new frm_PageBaseAccess((Control)m.ModulePanel);
+            page = new PageAccess((Control)m.ModulePanel);
             return m;
         }
 
@@ -272,11 +272,11 @@ namespace Tests
         /// <summary>
         /// Reaches the controls and private handlers of a page.
         /// </summary>
-        private class frm_PageBaseAccess
+        private class PageAccess
         {
             public Control Page { get; }
 
-            public frm_PageBaseAccess(Control page)
+            public PageAccess(Control page)
             {
                 Page = page;
             }

@@ -27,6 +27,8 @@ namespace Tests
         private readonly string _path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".dat");
         private readonly Timer _timer = new Timer { Interval = 50 };
         private readonly Queue<KeyValuePair<string, Action<Form>>> _answers = new Queue<KeyValuePair<string, Action<Form>>>();
+        private readonly List<string> _stuck = new List<string>();
+        private int _waited;
 
         public PagesPart2Tests()
         {
@@ -37,15 +39,27 @@ namespace Tests
             App.Instance.LoadFile(_path);
             _host.Controls.Add(_dock);
             _host.Show();
-            // Modal windows the pages open are answered by the queued actions, in order.
+            // Modal windows the pages open are answered by the queued actions, in order. An answer
+            // runs outside the tick, so the timer still answers a window that the answer opens.
             _timer.Tick += (s, e) =>
             {
-                if (_answers.Count == 0) return;
+                if (_answers.Count == 0)
+                {
+                    // A modal window that no answer closes is closed after 5 s, and the test fails.
+                    var open = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Modal);
+                    if (open != null && ++_waited > 100)
+                    {
+                        _stuck.Add(open.GetType().Name);
+                        open.DialogResult = DialogResult.Cancel;
+                    }
+                    return;
+                }
+                _waited = 0;
                 var next = _answers.Peek();
                 var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == next.Key);
                 if (form == null) return;
                 _answers.Dequeue();
-                next.Value(form);
+                form.BeginInvoke(new Action(() => next.Value(form)));
             };
             _timer.Start();
         }
@@ -55,6 +69,8 @@ namespace Tests
             _timer.Dispose();
             _host.Dispose();
             File.Delete(_path);
+            Assert.Empty(_stuck);
+            Assert.Empty(_answers);
         }
 
         private void When(string formType, Action<Form> answer)
@@ -128,6 +144,17 @@ namespace Tests
                 Click(uc, "btn_OK");
             });
             Click(page, "btn_CreateDi");
+            // An empty name is refused with a warning, and the channel keeps its name.
+            Select(lv, "Analog");
+            When("frm_ChannelEditor_An", f =>
+            {
+                var uc = Get<UcChannelAn>(f, "ucChannelAn1");
+                Get<ucTextPresentation>(uc, "txt_Name").Value = " ";
+                WhenMessage(DialogResult.OK);
+                Click(uc, "btn_OK");
+            });
+            Click(page, "btn_Edit");
+            Assert.Equal("Analog", lv.Items[4].SubItems[1].Text);
             // Three at once, following the last channel and copying it.
             When("frm_ChannelMutiCreate", f =>
             {
@@ -140,7 +167,6 @@ namespace Tests
             Select(lv, "Channel 2");
             WhenMessage(DialogResult.Yes);
             Click(page, "btn_Del");
-            Assert.Empty(_answers);
             Assert.Equal(8, lv.Items.Count);
 
             var data = SaveAndReopen();

@@ -27,7 +27,7 @@ namespace Tests
             _link = Path.Combine(_dir, "ttyUSB0");
             string exe = Environment.GetEnvironmentVariable("RADIO_STANDIN")
                 ?? Path.GetFullPath("stubs/RadioStandIn/bin/Release/net48/RadioStandIn.exe");
-            string data = Path.GetFullPath("002_RalmevikTELDARELCps/Data/Default.dat");
+            string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Default.dat");
             _radio = Process.Start(new ProcessStartInfo("mono",
                 $"\"{exe}\" \"{_link}\" \"{Path.Combine(_dir, "radio.csv")}\" \"{data}\" {Password}")
             {

@@ -59,9 +59,18 @@ namespace Ralmevik.TELDAREL.Cps
             DataChangeToUI?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>
+        /// Hands a page's request for help to the help pane.
+        /// </summary>
+        public void ThrowChmHelped(UI.Ucs.ShowHelpDecEventArgs e)
+        {
+            ModuleService?.ShowHtmlHelp(e.HelpKey);
+        }
+
         public void Dispose()
         {
             CurrentFile?.Modules.ForEach(m => m.Dispose());
+            ClosePipeLine();
         }
     }
 }

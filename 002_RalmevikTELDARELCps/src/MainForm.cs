@@ -20,6 +20,7 @@ namespace Ralmevik.TELDAREL.Cps
     {
         // 声明一个全局变量  
         private frm_MenuStrip _frm_MenuStrip;
+        private frm_HelpStrip _frm_HelpStrip;
         public SerialPortStream _netStream = null;//串口对象
         /// <summary>
         /// Null whenever no contacts window is open.
@@ -100,6 +101,8 @@ namespace Ralmevik.TELDAREL.Cps
             this.ModuleService.ChangeLanugage(lang);
             this.Changelanguage();
             this._frm_MenuStrip.ChangeLanguage(this.ModuleService.I18N);
+            if (_frm_HelpStrip != null && !_frm_HelpStrip.IsDisposed)
+                _frm_HelpStrip.ChangeLanguage(this.ModuleService.I18N);
             // The static CurrentLanguage covers Record windows opened later. An already open one
             // is relabelled directly.
             RecordUI.Record.CurrentLanguage = lang;
@@ -220,6 +223,20 @@ namespace Ralmevik.TELDAREL.Cps
             {
                 throw;
             }
+        }
+
+        /// <summary>
+        /// Shows the help topic of a key in the help pane docked at the bottom.
+        /// </summary>
+        public void ShowHelp(string key)
+        {
+            if (_frm_HelpStrip == null || _frm_HelpStrip.IsDisposed)
+            {
+                _frm_HelpStrip = new frm_HelpStrip(this);
+                _frm_HelpStrip.ChangeLanguage(ModuleService.I18N);
+            }
+            _frm_HelpStrip.Show(dockPanel1);
+            _frm_HelpStrip.ShowHelp(key);
         }
 
         /// <summary>

@@ -27,4 +27,11 @@ namespace Ralmevik.TELDAREL.Cps
         public static bool Compe { get; set; }
         public static bool BasicSettingModule_RadioIdSelectVisable = true;
     }
+
+    /// <summary>
+    /// RecordUI's port monitor, whose static port list and event the main program shares.
+    /// </summary>
+    public class USBMonitor : RecordUI.USBMonitor
+    {
+    }
 }

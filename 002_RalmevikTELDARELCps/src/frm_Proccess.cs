@@ -84,6 +84,9 @@ namespace Ralmevik.TELDAREL.Cps
                 _lastMsg = e.Message;
             };
             _task.Finished += _task_Finished;
+            // OnShown runs on the first show only, and hiding the dialog stops the timer (through
+            // OnClosing), so each task starts it again.
+            Instance.timer1.Start();
             // Returns once CloseEx, Cancel or OnClosing hides the form.
             Instance.ShowDialog();
         }

@@ -1,7 +1,6 @@
 using Ralmevik.TELDAREL.Cps.Helpers;
 using Ralmevik.TELDAREL.Cps.Interfaces;
 using Ralmevik.TELDAREL.Cps.UI.Ucs;
-using RecordUI;
 using System;
 using System.Windows.Forms;
 

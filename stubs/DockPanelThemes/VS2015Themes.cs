@@ -41,6 +41,28 @@ namespace WeifenLuo.WinFormsUI.Docking
             var source = (ThemeBase)Activator.CreateInstance(type, true);
             foreach (var field in typeof(ThemeBase).GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
                 field.SetValue(theme, field.GetValue(source));
+            theme.Extender.AutoHideStripFactory = new BackAutoHideStripFactory(theme.Extender.AutoHideStripFactory);
+        }
+    }
+
+    /// <summary>
+    /// Keeps the auto-hide strip, which spans the whole dock panel, behind the docked windows:
+    /// Mono ignores the region that limits it to the panel's edges, so on top it hides them.
+    /// </summary>
+    internal class BackAutoHideStripFactory : DockPanelExtender.IAutoHideStripFactory
+    {
+        private readonly DockPanelExtender.IAutoHideStripFactory _factory;
+
+        public BackAutoHideStripFactory(DockPanelExtender.IAutoHideStripFactory factory)
+        {
+            _factory = factory;
+        }
+
+        public AutoHideStripBase CreateAutoHideStrip(DockPanel panel)
+        {
+            var strip = _factory.CreateAutoHideStrip(panel);
+            strip.Layout += (s, e) => strip.SendToBack();
+            return strip;
         }
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the outside PopupControl library (its Popup class), which no package serves: a
 // drop-down window that hosts one control. The hosted control closes it with Parent.Hide(), and
-// that raises Closed as a Close() does.
+// that raises Closed as a Close() does; a closed popup is disposed with its content.
 using System.Windows.Forms;
 
 namespace PopupControl
@@ -18,6 +18,16 @@ namespace PopupControl
             var host = new ToolStripControlHost(content) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty };
             Size = content.Size;
             Items.Add(host);
+        }
+
+        /// <summary>
+        /// A closed popup is not shown again: it and its content are disposed once the Closed
+        /// handlers have run (under Mono, a painted control left to the finalizer fails there).
+        /// </summary>
+        protected override void OnClosed(ToolStripDropDownClosedEventArgs e)
+        {
+            base.OnClosed(e);
+            BeginInvoke(new MethodInvoker(Dispose));
         }
 
         protected override void OnClosing(ToolStripDropDownClosingEventArgs e)

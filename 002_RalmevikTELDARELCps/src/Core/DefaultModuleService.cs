@@ -54,6 +54,7 @@ namespace Ralmevik.TELDAREL.Cps.Core
 
         public void ShowHtmlHelp(string urlKey)
         {
+            _mainForm?.ShowHelp(urlKey);
         }
 
 

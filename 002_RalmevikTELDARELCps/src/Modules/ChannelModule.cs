@@ -46,8 +46,8 @@ namespace Ralmevik.TELDAREL.Cps.Modules
         }
 
         /// <summary>
-        /// This module has no CollectValues override, so whatever the base class does applies to
-        /// channel data.
+        /// This module has no CollectValues override: the channel editors write into the channels
+        /// themselves when OK, Prev or Next is pressed.
         /// </summary>
         public override void Dispose()
         {

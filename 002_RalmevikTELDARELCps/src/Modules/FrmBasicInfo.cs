@@ -77,6 +77,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
                 ValueTitle = title,
                 ValueTitleLangToken = "BasicInfoModule." + name.Substring(4),
                 ValueReadOnly = true,
+                ValueHelpeText = "",
                 ValueMaxLen = 255,
                 Size = new Size(442, 32)
             };

@@ -175,6 +175,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
             // Each open builds a new editor and popup, and the list is rebuilt when the popup
             // closes so that added or changed entries show up.
             _ucCreater = new ucContactDoubleTone(_m);
+            if (Lang != null) _ucCreater.ChangeLanguage(Lang);
             _popup1 = new Popup(_ucCreater);
             _popup1.Show(loc);
             _popup1.Closed += (s, even) => { BindData(); };
@@ -209,6 +210,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
             // This constructor overload is given the existing entry to edit, where Create_Click
             // passes only the module.
             _ucCreater = new ucContactDoubleTone(tone, _m);
+            if (Lang != null) _ucCreater.ChangeLanguage(Lang);
             _popup1 = new Popup(_ucCreater);
             _popup1.Show(loc);
             _popup1.Closed += (s, even) => { BindData(); };

@@ -99,7 +99,8 @@ namespace Ralmevik.TELDAREL.Cps.Modules
                 o.ChangeLanguage(lang);
             });
             // The form is rebound after translation so the decoder selections match the stored
-            // codes again after item texts change.
+            // codes again after item texts change; what the page shows is kept first.
+            CollectValues();
             BindUi();
         }
 

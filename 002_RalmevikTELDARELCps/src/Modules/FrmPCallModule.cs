@@ -80,6 +80,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
                 Invoke(new MethodInvoker(BindData));
                 return;
             }
+            var selected = lv_main.GetSelectedTag<PCallInfo>();
             lbl_Cnt.Text = NoneText;
             lv_main.BeginUpdate();
             lv_main.Items.Clear();
@@ -95,7 +96,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
                     p.Idx.ToString(), p.Name,
                     _lang != null ? _lang.GetString(CallTypeKeys[(int)p.Type]) : p.Type.ToString(),
                     p.Code.ToString()
-                }) { Tag = p });
+                }) { Tag = p }).Selected = p == selected;
             }
             lv_main.EndUpdate();
             lbl_Cnt.Text = string.Format("{0} / {1}", _m.Data.L.Count, _m.Data.MAX_CONTACTS_CN);
@@ -140,8 +141,8 @@ namespace Ralmevik.TELDAREL.Cps.Modules
         }
 
         /// <summary>
-        /// Channels and receive groups that name a deleted contact drop it when the file is
-        /// written.
+        /// Channels and receive groups drop a deleted contact at once, so a contact created later
+        /// in its slot is not in them.
         /// </summary>
         private void btn_Del_Click(object sender, EventArgs e)
         {
@@ -150,7 +151,12 @@ namespace Ralmevik.TELDAREL.Cps.Modules
                 return;
             pnl_Editor.Hide();
             foreach (ListViewItem item in lv_main.SelectedItems)
-                _m.Data.Delete(((PCallInfo)item.Tag).Idx);
+            {
+                var idx = ((PCallInfo)item.Tag).Idx;
+                _m.Data.Delete(idx);
+                _m.CpsFile.Data.Rg?.List.ForEach(g => g.IndexOfPhoneList.Remove(idx));
+                _m.CpsFile.Data.Ch.ChannelList.FindAll(c => c.TxContactsIndex == idx).ForEach(c => c.TxContactsIndex = 0);
+            }
             BindData();
         }
 
@@ -205,15 +211,19 @@ namespace Ralmevik.TELDAREL.Cps.Modules
             lbl_Cnt.Name = "lbl_Cnt";
             lbl_Cnt.Text = NoneText;
 
+            uc_Contact.Name = "uc_Contact";
             uc_Contact.Dock = DockStyle.Fill;
             pnl_Editor.Controls.Add(uc_Contact);
+            pnl_Editor.Name = "pnl_Editor";
             pnl_Editor.Dock = DockStyle.Right;
             pnl_Editor.Width = 420;
             pnl_Editor.Visible = false;
             pnl_Editor.VisibleChanged += Panel_VisibleChanged;
 
+            uc_Creater.Name = "uc_Creater";
             uc_Creater.Dock = DockStyle.Fill;
             pnl_Creater.Controls.Add(uc_Creater);
+            pnl_Creater.Name = "pnl_Creater";
             pnl_Creater.Dock = DockStyle.Right;
             pnl_Creater.Width = 340;
             pnl_Creater.Visible = false;

@@ -75,7 +75,9 @@ namespace Ralmevik.TELDAREL.Cps.Modules
             {
                 a.ChangeLanguage(lang);
             });
-            // Rebinds so the combo box shows the relabelled text of the selected item.
+            // Rebinds so the combo box shows the relabelled text of the selected item; what the page
+            // shows is kept first, as the basic settings page does.
+            CollectValues();
             BindUi();
         }
 

@@ -238,6 +238,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
 
             txt_Name.Name = "txt_Name";
             txt_Name.ValueTitle = "名称";
+            txt_Name.ValueHelpeText = "";
             txt_Name.ValueTitleLangToken = "ScanListModule.Name";
             txt_Name.Location = new Point(235, 28);
             txt_Name.Size = new Size(442, 32);

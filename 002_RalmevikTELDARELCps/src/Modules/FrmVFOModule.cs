@@ -54,10 +54,12 @@ namespace Ralmevik.TELDAREL.Cps.Modules
 
 			flowLayoutPanel3.FlowDirection = FlowDirection.LeftToRight;
 
-			App.Instance.DataChangeToUI += (s, e) =>
+			EventHandler dataChanged = (s, e) =>
 			{
 				BindUi();
 			};
+			App.Instance.DataChangeToUI += dataChanged;
+			this.Disposed += (s, e) => App.Instance.DataChangeToUI -= dataChanged;
 
 			if (_m.MData != null)
 			{

@@ -72,10 +72,12 @@ namespace Ralmevik.TELDAREL.Cps.Modules
 
             // This event may be raised off the UI thread, which is why BindData marshals itself
             // through Invoke.
-            App.Instance.DataChangeToUI += new EventHandler((s, e) =>
+            EventHandler dataChanged = new EventHandler((s, e) =>
             {
                 BindData();
             });
+            App.Instance.DataChangeToUI += dataChanged;
+            this.Disposed += (s, e) => App.Instance.DataChangeToUI -= dataChanged;
 
             BindData();
             isBind = false;

@@ -170,8 +170,8 @@ namespace Ralmevik.TELDAREL.Cps.Modules
         }
 
         /// <summary>
-        /// A deleted channel's slot gets an empty record again. Zones and scan lists that name it
-        /// drop it when the file is written.
+        /// A deleted channel's slot gets an empty record again, and zones and scan lists drop it at
+        /// once, so a channel created later in that slot is not in them.
         /// </summary>
         private void btn_Del_Click(object sender, EventArgs e)
         {
@@ -182,6 +182,8 @@ namespace Ralmevik.TELDAREL.Cps.Modules
             {
                 var ci = (ChannelData)item.Tag;
                 _m.MData.ChannelList[ci.Index] = new ChannelData { Index = 65535 };
+                _m.CpsFile.Data.Get<ModuleDataZone>()?.ZoneInfoList.ForEach(z => z.ChannelList.Remove(ci.Index));
+                _m.CpsFile.Data.Get<ModuleDataScanList>()?.List.ForEach(a => a.Channels.Remove(ci.Index));
             }
             BindData();
         }

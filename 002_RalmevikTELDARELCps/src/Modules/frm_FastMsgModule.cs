@@ -170,6 +170,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
             txt_Content.Name = "txt_Content";
             txt_Content.Size = new Size(442, 32);
             txt_Content.ValueTitle = "短信内容";
+            txt_Content.ValueHelpeText = "";
             txt_Content.ValueTitleLangToken = "FastMsgModule.Content";
             txt_Content.OnTextBoxTextChanged += txt_Content_OnTextBoxTextChanged;
 

@@ -11,6 +11,7 @@ namespace Ralmevik.TELDAREL.Cps.Properties
 
         internal static Bitmap ANA => Blank(16);
         internal static Bitmap Download16 => Blank(16);
+        internal static Bitmap Ok => Blank(16);
         internal static Bitmap PDT => Blank(16);
         internal static Bitmap Plus32 => Blank(32);
         internal static Bitmap Upload162 => Blank(16);

@@ -134,8 +134,8 @@ namespace Ralmevik.TELDAREL.Cps.Core.PipeLine
                                 });
                                 break;
                             case 0:
-                                // A rejected password resends the same trip until the attempt
-                                // count passes 3.
+                                // A rejected password is sent again until the attempt count
+                                // passes 3.
                                 if (PwdReadCount > 3)
                                 {
                                     Status = PipeLineTaskResult.Failure;
@@ -144,13 +144,11 @@ namespace Ralmevik.TELDAREL.Cps.Core.PipeLine
                                 else
                                 {
                                     PwdReadCount += 1;
-                                    // Reset on a new task like the other follow-ups: reset here, the
-                                    // trip would look unfinished to the pipeline, which then times it out.
-                                    Task.Factory.StartNew(() =>
-                                    {
-                                        trip.Reset();
-                                        _context.Enqueue(trip);
-                                    });
+                                    // A new trip: the finished one, reset here, would look unfinished
+                                    // to the pipeline, which would then time it out.
+                                    var retry = new UeRoundTrip(trip.Request) { TimeoutDely = 1000, BreakIfFailure = true };
+                                    retry.OnFinished += _passwordTrip_OnFinished;
+                                    _context.Enqueue(retry);
                                 }
                                 break;
                             // These results end neither way, so the task raises no finish event.
