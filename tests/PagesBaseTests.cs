@@ -201,7 +201,7 @@ namespace Tests
             Assert.Equal(count, list.Items.Count);
 
             var editor = Create(page);
-            Assert.Equal("Add", Find<Label>(editor, "lbl_Title").Text);
+            Assert.Equal("Add", editor.Controls["lbl_Title"].Text);
             var name = Find<TextBox>(editor, "txt_Name");
             // The name is cut to the bytes the radio keeps: 2 * PHONE_NAME_LEN in GBK.
             name.Text = new string('x', 40);

@@ -1,6 +1,6 @@
 // Radio stand-in: opens a pseudo-terminal, links its program side to a serial port name
 // (/dev/ttyUSB0 by default) and answers the frames written there, one handler per first byte.
-// Usage: mono RadioStandIn.exe [link path] [record file]
+// Usage: mono RadioStandIn.exe [link path] [record file] [data file] [password]
 // The program opening the port needs LD_PRELOAD=libptyioctl.so (ptyioctl.c) under Mono.
 using System;
 using System.Collections.Generic;
