@@ -100,12 +100,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
             flowLayoutPanel1.Name = "flowLayoutPanel1";
             flowLayoutPanel1.Controls.AddRange(new Control[] { txt_DeviceName, txt_Sn, txt_KindCode, txt_MechineType, txt_Ver, txt_HzRange, txt_LastWriteTime });
 
-            AutoScaleDimensions = new SizeF(7F, 17F);
-            AutoScaleMode = AutoScaleMode.Font;
-            ClientSize = new Size(739, 446);
-            Controls.Add(flowLayoutPanel1);
-            Font = new Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, 134);
-            Name = "FrmBasicInfo";
+            PageParts.Finish(this, new Size(739, 446), flowLayoutPanel1);
             Padding = new Padding(5);
             ResumeLayout(false);
         }

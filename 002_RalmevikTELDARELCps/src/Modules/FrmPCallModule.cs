@@ -18,7 +18,6 @@ namespace Ralmevik.TELDAREL.Cps.Modules
     /// </summary>
     class FrmPCallModule : frm_PageBase
     {
-        private const string NoneText = "- / -";
         /// <summary>
         /// The keys ucContact labels the call types with, by PCallInfoType.
         /// </summary>
@@ -80,26 +79,14 @@ namespace Ralmevik.TELDAREL.Cps.Modules
                 Invoke(new MethodInvoker(BindData));
                 return;
             }
-            var selected = lv_main.GetSelectedTag<PCallInfo>();
-            lbl_Cnt.Text = NoneText;
-            lv_main.BeginUpdate();
-            lv_main.Items.Clear();
-            if (_m.Data?.L == null)
+            var list = _m.Data?.L;
+            lbl_Cnt.Text = list == null ? PageParts.NoneText : PageParts.CountText(list.Count, _m.Data.MAX_CONTACTS_CN);
+            PageParts.Fill(lv_main, list, p => new[]
             {
-                lv_main.EndUpdate();
-                return;
-            }
-            foreach (var p in _m.Data.L)
-            {
-                lv_main.Items.Add(new ListViewItem(new[]
-                {
-                    p.Idx.ToString(), p.Name,
-                    _lang != null ? _lang.GetString(CallTypeKeys[(int)p.Type]) : p.Type.ToString(),
-                    p.Code.ToString()
-                }) { Tag = p }).Selected = p == selected;
-            }
-            lv_main.EndUpdate();
-            lbl_Cnt.Text = string.Format("{0} / {1}", _m.Data.L.Count, _m.Data.MAX_CONTACTS_CN);
+                p.Idx.ToString(), p.Name,
+                _lang != null ? _lang.GetString(CallTypeKeys[(int)p.Type]) : p.Type.ToString(),
+                p.Code.ToString()
+            });
         }
 
         /// <summary>
@@ -168,48 +155,29 @@ namespace Ralmevik.TELDAREL.Cps.Modules
 
         private void InitializeComponent()
         {
-            toolStrip1 = new ToolStrip();
-            btn_Create = new ToolStripButton();
-            btn_MutiCreate = new ToolStripButton();
-            btn_Edit = new ToolStripButton();
-            btn_Del = new ToolStripButton();
-            lv_main = new ListView();
+            btn_Create = new ToolStripButton("增加", null, btn_Create_Click);
+            btn_MutiCreate = new ToolStripButton("批量增加", null, btn_MutiCreate_Click);
+            btn_Edit = new ToolStripButton("修改", null, btn_Edit_Click);
+            btn_Del = new ToolStripButton("删除", null, btn_Del_Click);
+            toolStrip1 = PageParts.NewToolBar(btn_Create, btn_MutiCreate, new ToolStripSeparator(), btn_Edit, btn_Del);
             colIndex = new ColumnHeader { Text = "序号", Width = 80 };
             colName = new ColumnHeader { Text = "名称", Width = 200 };
             colType = new ColumnHeader { Text = "类型", Width = 100 };
             colCode = new ColumnHeader { Text = "号码", Width = 120 };
+            lv_main = PageParts.NewGrid(colIndex, colName, colType, colCode);
             lbl_Cnt = new Label();
             pnl_Editor = new Panel();
             uc_Contact = new ucContact();
             pnl_Creater = new Panel();
             uc_Creater = new frm_ContactCreate();
-            toolStrip1.SuspendLayout();
             SuspendLayout();
 
-            btn_Create.Text = "增加";
-            btn_Create.Click += btn_Create_Click;
-            btn_MutiCreate.Text = "批量增加";
-            btn_MutiCreate.Click += btn_MutiCreate_Click;
-            btn_Edit.Text = "修改";
-            btn_Edit.Click += btn_Edit_Click;
-            btn_Del.Text = "删除";
-            btn_Del.Click += btn_Del_Click;
-            toolStrip1.GripStyle = ToolStripGripStyle.Hidden;
-            toolStrip1.Items.AddRange(new ToolStripItem[] { btn_Create, btn_MutiCreate, new ToolStripSeparator(), btn_Edit, btn_Del });
-            toolStrip1.Name = "toolStrip1";
-
             lv_main.Dock = DockStyle.Fill;
-            lv_main.Columns.AddRange(new[] { colIndex, colName, colType, colCode });
-            lv_main.FullRowSelect = true;
-            lv_main.GridLines = true;
-            lv_main.HideSelection = false;
-            lv_main.Name = "lv_main";
-            lv_main.View = View.Details;
             lv_main.DoubleClick += btn_Edit_Click;
 
             lbl_Cnt.Dock = DockStyle.Bottom;
             lbl_Cnt.Name = "lbl_Cnt";
-            lbl_Cnt.Text = NoneText;
+            lbl_Cnt.Text = PageParts.NoneText;
 
             uc_Contact.Name = "uc_Contact";
             uc_Contact.Dock = DockStyle.Fill;
@@ -229,19 +197,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
             pnl_Creater.Visible = false;
             pnl_Creater.VisibleChanged += Panel_VisibleChanged;
 
-            AutoScaleDimensions = new SizeF(7F, 17F);
-            AutoScaleMode = AutoScaleMode.Font;
-            ClientSize = new Size(947, 486);
-            Controls.Add(lv_main);
-            Controls.Add(pnl_Editor);
-            Controls.Add(pnl_Creater);
-            Controls.Add(lbl_Cnt);
-            Controls.Add(toolStrip1);
-            Font = new Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, 134);
-            Name = "FrmPCallModule";
-            Padding = new Padding(5, 0, 5, 5);
-            toolStrip1.ResumeLayout(false);
-            toolStrip1.PerformLayout();
+            PageParts.Finish(this, new Size(947, 486), lv_main, pnl_Editor, pnl_Creater, lbl_Cnt, toolStrip1);
             ResumeLayout(false);
             PerformLayout();
         }

@@ -16,7 +16,6 @@ namespace Ralmevik.TELDAREL.Cps.Modules
     /// </summary>
     class frm_ChannelModule : frm_PageBase
     {
-        private const string NoneText = "- / -";
         private readonly ChannelModule _m;
         private I18n _lang;
 
@@ -71,26 +70,16 @@ namespace Ralmevik.TELDAREL.Cps.Modules
                 Invoke(new MethodInvoker(BindData));
                 return;
             }
-            var selected = lv_main.GetSelectedTag<ChannelData>();
-            lbl_Cnt.Text = NoneText;
-            lv_main.BeginUpdate();
-            lv_main.Items.Clear();
-            if (_m.MData == null)
-            {
-                lv_main.EndUpdate();
-                return;
-            }
-            var chs = _m.MData.ChannelList.FindAll(a => a.Available);
+            var chs = _m.MData?.ChannelList.FindAll(a => a.Available);
+            lbl_Cnt.Text = chs == null ? PageParts.NoneText : PageParts.CountText(chs.Count, _m.MData.MAX_CHANNEL_NUM);
             // Frequencies are stored in Hz and shown in MHz; the index is shown 1-based.
-            chs.ForEach(ci => lv_main.Items.Add(new ListViewItem(new[]
+            PageParts.Fill(lv_main, chs, ci => new[]
             {
                 (ci.Index + 1).ToString(), ci.Name,
                 _lang != null ? _lang.GetString("ChannelModule.Type." + ci.Type) : ci.Type.ToString(),
                 ((decimal)ci.RxFreq / 1000000).ToString("0.000000"),
                 ((decimal)ci.TxFreq / 1000000).ToString("0.000000")
-            }) { Tag = ci }).Selected = ci == selected);
-            lv_main.EndUpdate();
-            lbl_Cnt.Text = string.Format("{0} / {1}", chs.Count, _m.MData.MAX_CHANNEL_NUM);
+            });
         }
 
         /// <summary>
@@ -190,64 +179,27 @@ namespace Ralmevik.TELDAREL.Cps.Modules
 
         private void InitializeComponent()
         {
-            toolStrip1 = new ToolStrip();
-            btn_CreateAn = new ToolStripButton();
-            btn_CreateDi = new ToolStripButton();
-            btn_MutiCreate = new ToolStripButton();
-            btn_Edit = new ToolStripButton();
-            btn_Del = new ToolStripButton();
-            lv_main = new ListView();
+            btn_CreateAn = new ToolStripButton("增加模拟信道", null, btn_CreateAn_Click);
+            btn_CreateDi = new ToolStripButton("增加数字信道", null, btn_CreateDi_Click);
+            btn_MutiCreate = new ToolStripButton("批量增加", null, btn_MutiCreate_Click);
+            btn_Edit = new ToolStripButton("修改", null, btn_Edit_Click);
+            btn_Del = new ToolStripButton("删除", null, btn_Del_Click);
+            toolStrip1 = PageParts.NewToolBar(btn_CreateAn, btn_CreateDi, btn_MutiCreate, new ToolStripSeparator(), btn_Edit, btn_Del);
             colIndex = new ColumnHeader { Text = "序号", Width = 80 };
             colName = new ColumnHeader { Text = "名称", Width = 200 };
             colType = new ColumnHeader { Text = "类型", Width = 120 };
             colRx = new ColumnHeader { Text = "接收频率[MHz]", Width = 150 };
             colTx = new ColumnHeader { Text = "发射频率[MHz]", Width = 150 };
-            lbl_Cnt = new Label();
-            toolStrip1.SuspendLayout();
+            lv_main = PageParts.NewGrid(colIndex, colName, colType, colRx, colTx);
+            lbl_Cnt = PageParts.NewCountLabel("lbl_Cnt", 8);
             SuspendLayout();
 
-            btn_CreateAn.Text = "增加模拟信道";
-            btn_CreateAn.Click += btn_CreateAn_Click;
-            btn_CreateDi.Text = "增加数字信道";
-            btn_CreateDi.Click += btn_CreateDi_Click;
-            btn_MutiCreate.Text = "批量增加";
-            btn_MutiCreate.Click += btn_MutiCreate_Click;
-            btn_Edit.Text = "修改";
-            btn_Edit.Click += btn_Edit_Click;
-            btn_Del.Text = "删除";
-            btn_Del.Click += btn_Del_Click;
-            toolStrip1.GripStyle = ToolStripGripStyle.Hidden;
-            toolStrip1.Items.AddRange(new ToolStripItem[] { btn_CreateAn, btn_CreateDi, btn_MutiCreate, new ToolStripSeparator(), btn_Edit, btn_Del });
-            toolStrip1.Name = "toolStrip1";
-
             lv_main.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            lv_main.Columns.AddRange(new[] { colIndex, colName, colType, colRx, colTx });
-            lv_main.FullRowSelect = true;
-            lv_main.GridLines = true;
-            lv_main.HideSelection = false;
             lv_main.Location = new Point(5, 28);
-            lv_main.Name = "lv_main";
             lv_main.Size = new Size(729, 391);
-            lv_main.View = View.Details;
             lv_main.DoubleClick += btn_Edit_Click;
 
-            lbl_Cnt.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            lbl_Cnt.AutoSize = true;
-            lbl_Cnt.Location = new Point(8, 422);
-            lbl_Cnt.Name = "lbl_Cnt";
-            lbl_Cnt.Text = NoneText;
-
-            AutoScaleDimensions = new SizeF(7F, 17F);
-            AutoScaleMode = AutoScaleMode.Font;
-            ClientSize = new Size(739, 446);
-            Controls.Add(lbl_Cnt);
-            Controls.Add(lv_main);
-            Controls.Add(toolStrip1);
-            Font = new Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, 134);
-            Name = "frm_ChannelModule";
-            Padding = new Padding(5, 0, 5, 5);
-            toolStrip1.ResumeLayout(false);
-            toolStrip1.PerformLayout();
+            PageParts.Finish(this, new Size(739, 446), lbl_Cnt, lv_main, toolStrip1);
             ResumeLayout(false);
             PerformLayout();
         }

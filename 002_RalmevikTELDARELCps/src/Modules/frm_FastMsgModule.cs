@@ -15,7 +15,6 @@ namespace Ralmevik.TELDAREL.Cps.Modules
     /// </summary>
     class frm_FastMsgModule : frm_PageBase
     {
-        private const string NoneText = "- / -";
         private readonly FastMsgModule _m;
 
         private ToolStrip toolStrip1;
@@ -57,17 +56,13 @@ namespace Ralmevik.TELDAREL.Cps.Modules
                 Invoke(new MethodInvoker(BindData));
                 return;
             }
-            var selected = lv_main.GetSelectedTag<FastMsg>();
-            lbl_Cnt.Text = NoneText;
-            lv_main.BeginUpdate();
-            lv_main.Items.Clear();
+            lbl_Cnt.Text = PageParts.NoneText;
             if (_m.Data != null)
             {
                 txt_Content.ValueMaxLen = _m.Data.MSG_LEN;
-                _m.Data.MsgList.ForEach(a => lv_main.Items.Add(new ListViewItem(new[] { a.Index.ToString(), a.Content }) { Tag = a }).Selected = a == selected);
-                lbl_Cnt.Text = string.Format("{0} / {1}", _m.Data.MsgList.Count, _m.Data.MAX_MSG_NUM);
+                lbl_Cnt.Text = PageParts.CountText(_m.Data.MsgList.Count, _m.Data.MAX_MSG_NUM);
             }
-            lv_main.EndUpdate();
+            PageParts.Fill(lv_main, _m.Data?.MsgList, a => new[] { a.Index.ToString(), a.Content });
             BindContent();
         }
 
@@ -135,34 +130,19 @@ namespace Ralmevik.TELDAREL.Cps.Modules
 
         private void InitializeComponent()
         {
-            toolStrip1 = new ToolStrip();
-            btn_Create = new ToolStripButton();
-            btn_Del = new ToolStripButton();
-            lv_main = new ListView();
+            btn_Create = new ToolStripButton("增加", null, btn_Create_Click);
+            btn_Del = new ToolStripButton("删除", null, btn_Del_Click);
+            toolStrip1 = PageParts.NewToolBar(btn_Create, btn_Del);
             colIndex = new ColumnHeader { Text = "序号", Width = 80 };
             colContent = new ColumnHeader { Text = "短信内容", Width = 500 };
+            lv_main = PageParts.NewGrid(colIndex, colContent);
             txt_Content = new ucTextPresentation();
-            lbl_Cnt = new Label();
-            toolStrip1.SuspendLayout();
+            lbl_Cnt = PageParts.NewCountLabel("lbl_Cnt", 8);
             SuspendLayout();
 
-            btn_Create.Text = "增加";
-            btn_Create.Click += btn_Create_Click;
-            btn_Del.Text = "删除";
-            btn_Del.Click += btn_Del_Click;
-            toolStrip1.GripStyle = ToolStripGripStyle.Hidden;
-            toolStrip1.Items.AddRange(new ToolStripItem[] { btn_Create, btn_Del });
-            toolStrip1.Name = "toolStrip1";
-
             lv_main.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            lv_main.Columns.AddRange(new[] { colIndex, colContent });
-            lv_main.FullRowSelect = true;
-            lv_main.GridLines = true;
-            lv_main.HideSelection = false;
             lv_main.Location = new Point(5, 28);
-            lv_main.Name = "lv_main";
             lv_main.Size = new Size(729, 330);
-            lv_main.View = View.Details;
             lv_main.SelectedIndexChanged += lv_main_SelectedIndexChanged;
 
             txt_Content.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
@@ -174,21 +154,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
             txt_Content.ValueTitleLangToken = "FastMsgModule.Content";
             txt_Content.OnTextBoxTextChanged += txt_Content_OnTextBoxTextChanged;
 
-            lbl_Cnt.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            lbl_Cnt.AutoSize = true;
-            lbl_Cnt.Location = new Point(8, 422);
-            lbl_Cnt.Name = "lbl_Cnt";
-            lbl_Cnt.Text = NoneText;
-
-            AutoScaleDimensions = new SizeF(7F, 17F);
-            AutoScaleMode = AutoScaleMode.Font;
-            ClientSize = new Size(739, 446);
-            Controls.AddRange(new Control[] { lv_main, txt_Content, lbl_Cnt, toolStrip1 });
-            Font = new Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, 134);
-            Name = "frm_FastMsgModule";
-            Padding = new Padding(5, 0, 5, 5);
-            toolStrip1.ResumeLayout(false);
-            toolStrip1.PerformLayout();
+            PageParts.Finish(this, new Size(739, 446), lv_main, txt_Content, lbl_Cnt, toolStrip1);
             ResumeLayout(false);
             PerformLayout();
         }
