@@ -1,6 +1,5 @@
 using Ralmevik.TELDAREL.Cps;
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -29,7 +28,7 @@ namespace Tests
         [Fact]
         public void AFileGivenOnTheCommandLineIsListedInTheModuleTree()
         {
-            var path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Default.dat");
+            var path = DataFileTests.ShippedFile;
             var main = _main = new MainForm(new[] { path });
             main.Show();
 

@@ -5,11 +5,9 @@ using Ralmevik.TELDAREL.Cps.Interfaces;
 using Ralmevik.TELDAREL.Cps.Modules;
 using Ralmevik.TELDAREL.Cps.UI.Ucs;
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 
 namespace Tests
@@ -18,87 +16,26 @@ namespace Tests
     /// The basic settings, home, PTT ID, two-tone and two-tone contact pages, each opened through
     /// its module on the shipped data file in a docked window, as the module tree opens them.
     /// </summary>
-    public class PagesBaseTests : IDisposable
+    public class PagesBaseTests : PageTestBase
     {
-        private readonly Form _host = new Form();
-        private readonly DockPanel _dock = new DockPanel { Dock = DockStyle.Fill, Theme = new VS2015LightTheme() };
-
-        public PagesBaseTests()
-        {
-            if (App.Instance.ModuleService == null)
-                App.Instance.ModuleService = new DefaultModuleService(null);
-            App.Instance.ModuleService.ChangeLanugage("en");
-            App.Instance.LoadFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Default.dat"));
-            _host.Controls.Add(_dock);
-            _host.Show();
-        }
-
-        public void Dispose()
-        {
-            App.Instance.ModuleService.ChangeLanugage("en");
-            _host.Dispose();
-        }
-
-        private Control Open<T>(string name, out T module) where T : IModule
-        {
-            module = (T)App.Instance.ModuleService.GetModule(name);
-            module.Show(_dock);
-            Application.DoEvents();
-            return (Control)module.ModulePanel;
-        }
-
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true).Single();
-        }
-
         private static string Title(Control uc)
         {
-            return Find<Label>(uc, "lbl_Title").Text;
-        }
-
-        /// <summary>
-        /// Saves the file's data and reads it back, as Save and Open do.
-        /// </summary>
-        private static DataLayout Saved()
-        {
-            App.Instance.CurrentFile.Modules.ForEach(m => m.CollectValues());
-            return new DataLayout(App.Instance.CurrentFile.Data.W(true));
-        }
-
-        /// <summary>
-        /// Closes each message box once it shows, until the returned function is called; that
-        /// tells whether any showed.
-        /// </summary>
-        private static Func<bool> AnswerBoxes()
-        {
-            var shown = false;
-            var t = new Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                var box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (box == null)
-                    return;
-                shown = true;
-                box.Close();
-            };
-            t.Start();
-            return () => { t.Stop(); return shown; };
+            return Get<Label>(uc, "lbl_Title").Text;
         }
 
         [Fact]
         public void BaseConfigsPageShowsKeepsAndRelabelsItsValues()
         {
-            var page = Open<BaseConfigsModule>("BaseConfigsModule", out var m);
-            var name = Find<ucTextPresentation>(page, "txt_RadioName");
+            var m = Open<BaseConfigsModule>("BaseConfigsModule", out var page);
+            var name = Get<ucTextPresentation>(page, "txt_RadioName");
             Assert.Equal(m.ModuleData.BC.Name, name.Value);
-            Assert.Equal("General", Find<TabControl>(page, "tabControl1").TabPages[0].Text);
+            Assert.Equal("General", Get<TabControl>(page, "tabControl1").TabPages[0].Text);
 
             name.Value = "Desk1";
             // The page shows the VOX delay in ms and stores it in 500 ms steps.
-            Find<ucNumberPresentation>(page, "uc_VoxUnderDetectTime2").Value = 2000;
+            Get<ucNumberPresentation>(page, "uc_VoxUnderDetectTime2").Value = 2000;
             App.Instance.ModuleService.ChangeLanugage("zh-cn");
-            Assert.Equal("总体设置", Find<TabControl>(page, "tabControl1").TabPages[0].Text);
+            Assert.Equal("总体设置", Get<TabControl>(page, "tabControl1").TabPages[0].Text);
             Assert.Equal("设备别名", Title(name));
             Assert.Equal("Desk1", name.Value);
 
@@ -110,11 +47,11 @@ namespace Tests
         [Fact]
         public void BaseConfigsPagePasswordsTakeOnlyTheirCharactersAndAreKeptOnlyWhenOn()
         {
-            var page = Open<BaseConfigsModule>("BaseConfigsModule", out var m);
-            var pwd = Find<ucPasswordSet>(page, "uc_PwdSet");
-            var boot = Find<ucPasswordSet>(page, "uc_BootPwdSet");
-            var pwdBox = Find<TextBox>(pwd, "txt_Value");
-            var bootBox = Find<TextBox>(boot, "txt_Value");
+            var m = Open<BaseConfigsModule>("BaseConfigsModule", out var page);
+            var pwd = Get<ucPasswordSet>(page, "uc_PwdSet");
+            var boot = Get<ucPasswordSet>(page, "uc_BootPwdSet");
+            var pwdBox = Get<TextBox>(pwd, "txt_Value");
+            var bootBox = Get<TextBox>(boot, "txt_Value");
 
             var keys = new[] { 'a', '7', '#', (char)8 };
             Assert.Equal(new[] { false, false, true, false }, keys.Select(c => { var e = new KeyPressEventArgs(c); Raise(pwdBox, e); return e.Handled; }));
@@ -144,7 +81,7 @@ namespace Tests
         [Fact]
         public void HomePageOpensAndRelabels()
         {
-            var page = Open<IModule>("HomeModule", out var m);
+            Open<IModule>("HomeModule", out var page);
             Assert.Equal("Home", page.Text);
             App.Instance.ModuleService.ChangeLanugage("zh-cn");
             Assert.False(page.IsDisposed);
@@ -155,14 +92,14 @@ namespace Tests
         [Fact]
         public void PttPageShowsIdsAsHexDigitsAndKeepsAnEdit()
         {
-            var page = Open<PTTIdModule>("PTTModule", out var m);
-            var id = Find<ucNumberPresentation>(page, "nTxt_PttId");
+            var m = Open<PTTIdModule>("PTTModule", out var page);
+            var id = Get<ucNumberPresentation>(page, "nTxt_PttId");
             Assert.Equal(Convert.ToString(m.Data.PTT.PrivateId, 16), id.Value.ToString());
 
             id.Value = 1234;
-            Find<ucNumberPresentation>(page, "nTxt_PrecarrierTime").Value = 250;
+            Get<ucNumberPresentation>(page, "nTxt_PrecarrierTime").Value = 250;
             App.Instance.ModuleService.ChangeLanugage("zh-cn");
-            Assert.Equal("PTT ID类型", Title(Find<ucComboBoxPresentation>(page, "uc_PttIdType")));
+            Assert.Equal("PTT ID类型", Title(Get<ucComboBoxPresentation>(page, "uc_PttIdType")));
             Assert.Equal(1234, id.Value);
 
             var pt = Saved().Get<ModuleDataPTTId>(0x13).PTT;
@@ -173,14 +110,14 @@ namespace Tests
         [Fact]
         public void DoubleTonePageKeepsAnEditAndRefusesADecodeTypeUsedTwice()
         {
-            var page = Open<DoubleToneModule>("DoubleToneModule", out var m);
+            var m = Open<DoubleToneModule>("DoubleToneModule", out var page);
             var info = m.Data.DoubleToneInfo;
-            Assert.Equal(info.PreTime, Find<ucNumberPresentation>(page, "ucPreTime").Value);
-            Find<ucNumberPresentation>(page, "ucAFreq").Value = 1000.5m;
+            Assert.Equal(info.PreTime, Get<ucNumberPresentation>(page, "ucPreTime").Value);
+            Get<ucNumberPresentation>(page, "ucAFreq").Value = 1000.5m;
             Func<LangchangeAbleText<byte>, bool> type3 = t => t.Value == 3;
-            Find<ucDecoder>(page, "ucBDecoder").SetDDLValue(a => type3((LangchangeAbleText<byte>)a));
+            Get<ucDecoder>(page, "ucBDecoder").SetDDLValue(a => type3((LangchangeAbleText<byte>)a));
             var answered = AnswerBoxes();
-            Find<ucDecoder>(page, "ucCDecoder").SetDDLValue(a => type3((LangchangeAbleText<byte>)a));
+            Get<ucDecoder>(page, "ucCDecoder").SetDDLValue(a => type3((LangchangeAbleText<byte>)a));
             Assert.True(answered());
             var saved = Saved().Get<ModuleDataDoubleTone>(0x14).DoubleToneInfo;
             Assert.Equal(10005, saved.AToneFreq);
@@ -189,26 +126,26 @@ namespace Tests
             Assert.NotEqual(3, saved.ToneTypeList[2].DecodeqType);
 
             App.Instance.ModuleService.ChangeLanugage("zh-cn");
-            Assert.Equal("基本参数", Find<GroupBox>(page, "gb_Freq").Text);
+            Assert.Equal("基本参数", Get<GroupBox>(page, "gb_Freq").Text);
         }
 
         [Fact]
         public void ContactPageAddsAContactThroughItsEditorUpToTheLimit()
         {
-            var page = Open<ContactListModule>("DoubleToneContactModule", out var m);
-            var list = Find<ListView>(page, "lv_CallList");
+            var m = Open<ContactListModule>("DoubleToneContactModule", out var page);
+            var list = Get<ListView>(page, "lv_CallList");
             var count = m.Data.DoubleToneInfo.Contact.ContactList.Count;
             Assert.Equal(count, list.Items.Count);
 
             var editor = Create(page);
             Assert.Equal("Add", editor.Controls["lbl_Title"].Text);
-            var name = Find<TextBox>(editor, "txt_Name");
+            var name = Get<TextBox>(editor, "txt_Name");
             // The name is cut to the bytes the radio keeps: 2 * PHONE_NAME_LEN in GBK.
             name.Text = new string('x', 40);
             Assert.Equal(2 * m.Data.PHONE_NAME_LEN, name.Text.Length);
             name.Text = "Base";
-            Find<ucNumberPresentation>(editor, "uc_OneFreq").Value = 1000;
-            Find<Button>(editor, "btn_OK").PerformClick();
+            Get<ucNumberPresentation>(editor, "uc_OneFreq").Value = 1000;
+            Get<Button>(editor, "btn_OK").PerformClick();
             Application.DoEvents();
             Assert.Equal(count + 1, list.Items.Count);
             var added = Saved().Get<ModuleDataDoubleTone>(0x14).DoubleToneInfo.Contact.ContactList.Last();
@@ -231,11 +168,11 @@ namespace Tests
             text.Value = "中文中";
             Assert.Equal("中文", text.Value);
             var typed = new KeyPressEventArgs('a');
-            Raise(Find<TextBox>(text, "txt_Value"), typed);
+            Raise(Get<TextBox>(text, "txt_Value"), typed);
             Assert.True(typed.Handled);
             text.Value = "中a";
             typed = new KeyPressEventArgs('a');
-            Raise(Find<TextBox>(text, "txt_Value"), typed);
+            Raise(Get<TextBox>(text, "txt_Value"), typed);
             Assert.False(typed.Handled);
 
             var number = new ucNumberPresentation { ValueMin = 1, ValueMax = 255 };
@@ -254,7 +191,7 @@ namespace Tests
 
         private static ucContactDoubleTone Create(Control page)
         {
-            Find<ToolStrip>(page, "toolStrip1").Items["btn_Create"].PerformClick();
+            Get<ToolStrip>(page, "toolStrip1").Items["btn_Create"].PerformClick();
             Application.DoEvents();
             return (ucContactDoubleTone)page.GetType().GetField("_ucCreater", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
         }

@@ -3,16 +3,12 @@ using Ralmevik.TELDAREL.Cps;
 using Ralmevik.TELDAREL.Cps.Core;
 using Ralmevik.TELDAREL.Cps.Data;
 using Ralmevik.TELDAREL.Cps.DTO;
-using Ralmevik.TELDAREL.Cps.Interfaces;
 using Ralmevik.TELDAREL.Cps.Modules;
 using Ralmevik.TELDAREL.Cps.UI.Ucs;
 using System;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
-using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 
 namespace Tests
@@ -21,54 +17,18 @@ namespace Tests
     /// The zone, encryption key, menu, GPS, VFO and APRS pages, each opened through its module on
     /// the shipped data file in a docked window, the way the module tree opens them.
     /// </summary>
-    public class PagesPart1Tests : IDisposable
+    public class PagesPart1Tests : PageTestBase
     {
-        private readonly Form _host = new Form();
-        private readonly DockPanel _dock = new DockPanel { Dock = DockStyle.Fill, Theme = new VS2015LightTheme() };
-
-        public PagesPart1Tests()
-        {
-            if (App.Instance.ModuleService == null)
-                App.Instance.ModuleService = new DefaultModuleService(null);
-            App.Instance.ModuleService.ChangeLanugage("en");
-            App.Instance.LoadFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Default.dat"));
-            _host.Controls.Add(_dock);
-            _host.Show();
-        }
-
-        public void Dispose()
-        {
-            _host.Dispose();
-        }
-
-        private T Open<T>(string name, out PageAccess page) where T : IModule
-        {
-            var m = (T)App.Instance.ModuleService.GetModule(name);
-            m.Show(_dock);
-            Application.DoEvents();
-            page = new PageAccess((Control)m.ModulePanel);
-            return m;
-        }
-
-        /// <summary>
-        /// Saves the file's data and reads it back, as Save and Open do.
-        /// </summary>
-        private static DataLayout Saved()
-        {
-            App.Instance.CurrentFile.Modules.ForEach(m => m.CollectValues());
-            return new DataLayout(App.Instance.CurrentFile.Data.W(true));
-        }
-
         [Fact]
         public void ZonePageRenamesAZoneAndSetsTheCurrentZone()
         {
             var m = Open<ZoneModule>("ZoneModule", out var page);
-            var list = page.Get<ListView>("lv_main");
+            var list = Get<ListView>(page, "lv_main");
             Assert.Equal(m.Data.ZoneInfoList.Select(z => z.Name), list.Items.Cast<ListViewItem>().Select(i => i.Text));
 
             list.Items[0].Selected = true;
-            page.Get<TextBox>("txt_Name").Text = "Alpha";
-            page.Get<ucComboBoxNormal>("uc_UpCurrentZone").SetDDLValue2("Alpha");
+            Get<TextBox>(page, "txt_Name").Text = "Alpha";
+            Get<ucComboBoxNormal>(page, "uc_UpCurrentZone").SetDDLValue2("Alpha");
             m.CollectValues();
 
             var zn = Saved().Get<ModuleDataZone>();
@@ -80,7 +40,7 @@ namespace Tests
         public void KeyPageKeepsAnEditedKey()
         {
             var m = Open<MimaListModule>("MimaListModule", out var page);
-            var grid = page.Get<DataGridView>("dgv_Keys");
+            var grid = Get<DataGridView>(page, "dgv_Keys");
             Assert.Equal(m.Data.EncryptInfo.EncList.Count, grid.Rows.Count);
 
             ((EncrpytGridViewDTO)grid.Rows[0].DataBoundItem).Content = "12345ABCDE";
@@ -94,7 +54,7 @@ namespace Tests
         public void MenuPageKeepsASwitch()
         {
             var m = Open<MenuModule>("MenuModule", out var page);
-            var check = page.Get<ucCheck>("uc_ChannelEdit");
+            var check = Get<ucCheck>(page, "uc_ChannelEdit");
             bool was = m.Data.BitValues.ChannelEdit;
             Assert.Equal(was, check.ValueOn);
 
@@ -108,7 +68,7 @@ namespace Tests
         public void GpsPageKeepsAReportTime()
         {
             var m = Open<GPSModule>("GPSModule", out var page);
-            var time = page.Get<ucComboBoxPresentation>("uc_ReportTime");
+            var time = Get<ucComboBoxPresentation>(page, "uc_ReportTime");
             Assert.Equal(m.MData.ReportTime, (ushort)time.Value);
 
             ushort other = m.MData.ReportTime == 120 ? (ushort)180 : (ushort)120;
@@ -122,7 +82,7 @@ namespace Tests
         public void VfoPageKeepsAFrequency()
         {
             var m = Open<VFOModule>("VFOModule", out var page);
-            var rx = page.Get<ucNumberPresentation>("uc_RxA");
+            var rx = Get<ucNumberPresentation>(page, "uc_RxA");
             Assert.Equal(m.MData.VFOInfoList[0].RxFreq, (uint)(rx.Value * 1000000));
 
             uint freq = m.MData.VFOInfoList[0].RxFreq == 145500000 ? 145600000u : 145500000u;
@@ -136,7 +96,7 @@ namespace Tests
         public void AprsPageKeepsACallSign()
         {
             var m = Open<APRSModule>("APRSModule", out var page);
-            var call = page.Get<ucTextPresentation>("uc_sourceCallID");
+            var call = Get<ucTextPresentation>(page, "uc_sourceCallID");
             Assert.Equal(m.MData.APRSData.sourceCallID, call.Value);
 
             call.Value = "BG7XYZ";
@@ -157,12 +117,12 @@ namespace Tests
             var i18n = App.Instance.ModuleService.I18N;
             Func<string[]> labels = () => new[]
             {
-                zone.Get<Label>("lblName").Text,
-                menu.Get<GroupBox>("groupBox5").Text,
-                gps.Get<ucNumberPresentation>("uc_TxID").ValueTitle,
-                vfo.Get<GroupBox>("gb_FreqA").Text,
-                keys.Get<GroupBox>("gb_Par").Text,
-                aprs.Get<ucNumberPresentation>("uc_txInterval").ValueTitle,
+                Get<Label>(zone, "lblName").Text,
+                Get<GroupBox>(menu, "groupBox5").Text,
+                Get<ucNumberPresentation>(gps, "uc_TxID").ValueTitle,
+                Get<GroupBox>(vfo, "gb_FreqA").Text,
+                Get<GroupBox>(keys, "gb_Par").Text,
+                Get<ucNumberPresentation>(aprs, "uc_txInterval").ValueTitle,
             };
 
             App.Instance.ModuleService.ChangeLanugage("zh-cn");
@@ -183,11 +143,11 @@ namespace Tests
         public void ZonePageRules()
         {
             var m = Open<ZoneModule>("ZoneModule", out var page);
-            page.Get<ListView>("lv_main").Items[1].Selected = true;
+            Get<ListView>(page, "lv_main").Items[1].Selected = true;
             var zone = m.Data.ZoneInfoList[1];
 
             // A name is cut to the zone name length in GBK bytes.
-            page.Get<TextBox>("txt_Name").Text = new string('区', m.Data.ZONE_NAME_LEN);
+            Get<TextBox>(page, "txt_Name").Text = new string('区', m.Data.ZONE_NAME_LEN);
             Assert.Equal(m.Data.ZONE_NAME_LEN, Encoding.GetEncoding("GBK").GetByteCount(zone.Name));
 
             // Adding all moves every channel not yet in the zone into it, up to the zone's limit;
@@ -195,14 +155,14 @@ namespace Tests
             ushort first = zone.ChannelList[0];
             int free = App.Instance.CurrentFile.Data.Ch.ChannelList.Count(c => c.Available && !zone.ChannelList.Contains(c.Index));
             int count = zone.ChannelList.Count;
-            page.Call("添加所有项ToolStripMenuItem_Click");
+            Call(page, "添加所有项ToolStripMenuItem_Click", null, EventArgs.Empty);
             Assert.Equal(Math.Min(count + free, m.Data.MAX_ZONE_CHANNEL), zone.ChannelNum);
-            Assert.Equal(zone.ChannelNum, page.Get<DataGridView>("dgv_Channel2").Rows.Count);
-            page.Call("移除所有项ToolStripMenuItem_Click");
+            Assert.Equal(zone.ChannelNum, Get<DataGridView>(page, "dgv_Channel2").Rows.Count);
+            Call(page, "移除所有项ToolStripMenuItem_Click", null, EventArgs.Empty);
             Assert.Equal(new[] { first }, zone.ChannelList);
 
             // Zones are numbered by position when collected; a new zone gets the lowest free index.
-            page.Call("btn_Create_Click");
+            Call(page, "btn_Create_Click", null, EventArgs.Empty);
             m.CollectValues();
             Assert.Equal(Enumerable.Range(0, m.Data.ZoneInfoList.Count), m.Data.ZoneInfoList.Select(z => (int)z.Index));
         }
@@ -211,9 +171,9 @@ namespace Tests
         public void KeyPageRules()
         {
             var m = Open<MimaListModule>("MimaListModule", out var page);
-            var alg = page.Get<ucComboBoxPresentation>("ucEncryptAlg");
+            var alg = Get<ucComboBoxPresentation>(page, "ucEncryptAlg");
             var key = m.Data.EncryptInfo.EnhanceEncList[0];
-            var grid = page.Get<DataGridView>("dgv_Keys");
+            var grid = Get<DataGridView>(page, "dgv_Keys");
             alg.SetDDLValue(a => ((LangchangeAbleText<byte>)a).Value == 1);
 
             // AES256 pads a short enhanced key with F to 64; ARC4 then cuts it to 10 and packs it.
@@ -237,8 +197,8 @@ namespace Tests
         {
             var m = Open<VFOModule>("VFOModule", out var page);
             var bands = App.Instance.CurrentFile.Data.Bi.FreqValueRange;
-            var tx = page.Get<ucNumberPresentation>("uc_TxA");
-            var rx = page.Get<ucNumberPresentation>("uc_RxA");
+            var tx = Get<ucNumberPresentation>(page, "uc_TxA");
+            var rx = Get<ucNumberPresentation>(page, "uc_RxA");
 
             // A frequency in no band of the radio is replaced by a band's lower edge.
             tx.Value = bands[0][1] + 1;
@@ -246,10 +206,10 @@ namespace Tests
 
             // With a direction, Tx follows Rx and the offset.
             rx.Value = bands[0][0] + 1;
-            page.Get<ucNumberPresentation>("uc_OffsetFreqA").Value = 0.6m;
-            page.Get<ucComboBoxPresentation>("uc_cbbOffsetDirA").ValueIndex = 1;
+            Get<ucNumberPresentation>(page, "uc_OffsetFreqA").Value = 0.6m;
+            Get<ucComboBoxPresentation>(page, "uc_cbbOffsetDirA").ValueIndex = 1;
             Assert.Equal(rx.Value + 0.6m, tx.Value);
-            page.Get<ucComboBoxPresentation>("uc_cbbOffsetDirA").ValueIndex = 2;
+            Get<ucComboBoxPresentation>(page, "uc_cbbOffsetDirA").ValueIndex = 2;
             Assert.Equal(rx.Value - 0.6m, tx.Value);
         }
 
@@ -258,7 +218,7 @@ namespace Tests
         {
             Open<APRSModule>("APRSModule", out var page);
             var bands = App.Instance.CurrentFile.Data.Bi.FreqValueRange;
-            var freq = page.Get<ucNumberPresentation>("uc_txFreq1");
+            var freq = Get<ucNumberPresentation>(page, "uc_txFreq1");
 
             // A frequency between two bands goes on to the next band going up, back to the last
             // one going down.
@@ -267,30 +227,6 @@ namespace Tests
             Assert.Equal(bands[1][0], freq.Value);
             freq.Value = bands[1][0] - 1;
             Assert.Equal(bands[0][1], freq.Value);
-        }
-
-        /// <summary>
-        /// Reaches the controls and private handlers of a page.
-        /// </summary>
-        private class PageAccess
-        {
-            public Control Page { get; }
-
-            public PageAccess(Control page)
-            {
-                Page = page;
-            }
-
-            public T Get<T>(string name) where T : Control
-            {
-                return (T)Page.Controls.Find(name, true).Single();
-            }
-
-            public void Call(string handler)
-            {
-                Page.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(Page, new object[] { null, EventArgs.Empty });
-            }
         }
     }
 }

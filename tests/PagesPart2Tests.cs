@@ -1,16 +1,11 @@
 using Ralmevik.TELDAREL.Cps;
-using Ralmevik.TELDAREL.Cps.Core;
 using Ralmevik.TELDAREL.Cps.Data;
 using Ralmevik.TELDAREL.Cps.DTO;
 using Ralmevik.TELDAREL.Cps.Interfaces;
 using Ralmevik.TELDAREL.Cps.UI.Ucs;
-using System;
-using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 
 namespace Tests
@@ -20,80 +15,10 @@ namespace Tests
     /// opened through its module on a copy of the shipped data file in a docked window, edited,
     /// saved and opened again.
     /// </summary>
-    public class PagesPart2Tests : IDisposable
+    public class PagesPart2Tests : PageTestBase
     {
-        private readonly Form _host = new Form();
-        private readonly DockPanel _dock = new DockPanel { Dock = DockStyle.Fill, Theme = new VS2015LightTheme() };
-        private readonly string _path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".dat");
-        private readonly Timer _timer = new Timer { Interval = 50 };
-        private readonly Queue<KeyValuePair<string, Action<Form>>> _answers = new Queue<KeyValuePair<string, Action<Form>>>();
-        private readonly List<string> _stuck = new List<string>();
-        private int _waited;
-
-        public PagesPart2Tests()
+        public PagesPart2Tests() : base(true)
         {
-            if (App.Instance.ModuleService == null)
-                App.Instance.ModuleService = new DefaultModuleService(null);
-            App.Instance.ModuleService.ChangeLanugage("en");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Default.dat"), _path);
-            App.Instance.LoadFile(_path);
-            _host.Controls.Add(_dock);
-            _host.Show();
-            // Modal windows the pages open are answered by the queued actions, in order. An answer
-            // runs outside the tick, so the timer still answers a window that the answer opens.
-            _timer.Tick += (s, e) =>
-            {
-                if (_answers.Count == 0)
-                {
-                    // A modal window that no answer closes is closed after 5 s, and the test fails.
-                    var open = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Modal);
-                    if (open != null && ++_waited > 100)
-                    {
-                        _stuck.Add(open.GetType().Name);
-                        open.DialogResult = DialogResult.Cancel;
-                    }
-                    return;
-                }
-                _waited = 0;
-                var next = _answers.Peek();
-                var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == next.Key);
-                if (form == null) return;
-                _answers.Dequeue();
-                form.BeginInvoke(new Action(() => next.Value(form)));
-            };
-            _timer.Start();
-        }
-
-        public void Dispose()
-        {
-            _timer.Dispose();
-            _host.Dispose();
-            File.Delete(_path);
-            Assert.Empty(_stuck);
-            Assert.Empty(_answers);
-        }
-
-        private void When(string formType, Action<Form> answer)
-        {
-            _answers.Enqueue(new KeyValuePair<string, Action<Form>>(formType, answer));
-        }
-
-        private void WhenMessage(DialogResult result)
-        {
-            When("MessageBoxForm", f => f.DialogResult = result);
-        }
-
-        private Control Open(string name)
-        {
-            var m = App.Instance.ModuleService.GetModule(name);
-            m.Show(_dock);
-            Application.DoEvents();
-            return (Control)m.ModulePanel;
-        }
-
-        private static T Get<T>(Control c, string name) where T : Control
-        {
-            return (T)c.Controls.Find(name, true).Single();
         }
 
         private static void Click(object o, string name)
@@ -119,14 +44,14 @@ namespace Tests
         {
             App.Instance.CurrentFile.Modules.ForEach(m => m.CollectValues());
             Assert.True(App.Instance.CurrentFile.SaveFileNew());
-            App.Instance.LoadFile(_path);
+            App.Instance.LoadFile(FilePath);
             return App.Instance.CurrentFile.Data;
         }
 
         [Fact]
         public void ChannelPageAddsEditsAndDeletesChannels()
         {
-            var page = Open("ChannelModule");
+            Open<IModule>("ChannelModule", out var page);
             var lv = Get<ListView>(page, "lv_main");
             Assert.Equal(new[] { "Channel 1", "Channel 2", "Channel 3", "Channel 4" }, lv.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
 
@@ -180,7 +105,7 @@ namespace Tests
         [Fact]
         public void ContactPageEditsCreatesAndDeletesContacts()
         {
-            var page = Open("PCallModule");
+            Open<IModule>("PCallModule", out var page);
             var lv = Get<ListView>(page, "lv_main");
             Assert.Equal(new[] { "Group 1", "Person 1", "All Call" }, lv.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
 
@@ -227,19 +152,19 @@ namespace Tests
         {
             var ch = App.Instance.CurrentFile.Data.Ch;
             while (ch.CreateNew() != null) { }
-            var page = Open("ChannelModule");
+            Open<IModule>("ChannelModule", out var page);
             WhenMessage(DialogResult.OK);
             Click(page, "btn_CreateAn");
-            Assert.Empty(_answers);
+            Assert.Empty(Answers);
             Assert.Equal(ch.MAX_CHANNEL_NUM, ch.ChannelList.Count(c => c.Available));
 
-            page = Open("PCallModule");
+            Open<IModule>("PCallModule", out page);
             Click(page, "btn_MutiCreate");
             var creater = Get<Control>(page, "uc_Creater");
             Get<NumericUpDown>(creater, "uc_Num").Value = 20;
             WhenMessage(DialogResult.OK);
             Click(creater, "btn_OK");
-            Assert.Empty(_answers);
+            Assert.Empty(Answers);
             Assert.Equal(App.Instance.CurrentFile.Data.Ct.MAX_CONTACTS_CN, SaveAndReopen().Ct.L.Count);
         }
 
@@ -247,7 +172,7 @@ namespace Tests
         public void ScanListPagePutsChannelsInAList()
         {
             App.Instance.CurrentFile.Data.Ch.CreateNew(1, "Extra");
-            var page = Open("ScanListModule");
+            Open<IModule>("ScanListModule", out var page);
             var lists = Get<ListView>(page, "lv_main");
             Assert.Equal("Scan 1", lists.Items[0].Text);
             lists.Items[0].Selected = true;
@@ -269,7 +194,7 @@ namespace Tests
         [Fact]
         public void ReceiveGroupPagePutsContactsInAGroup()
         {
-            var page = Open("RcvGroupModule");
+            Open<IModule>("RcvGroupModule", out var page);
             var groups = Get<ListView>(page, "lv_main");
             groups.Items[0].Selected = true;
             Assert.Equal(new[] { "Group 1", "Person 1" }, Get<ListView>(page, "lv_In").Items.Cast<ListViewItem>().Select(i => i.Text));
@@ -285,7 +210,7 @@ namespace Tests
         [Fact]
         public void BasicInfoPageShowsTheRadiosOwnInformation()
         {
-            var page = Open("BasicInfoModule");
+            Open<IModule>("BasicInfoModule", out var page);
             var name = Get<ucTextPresentation>(page, "txt_DeviceName");
             Assert.Equal("Radio", name.Value);
             Assert.True(name.ValueReadOnly);
@@ -297,7 +222,7 @@ namespace Tests
         [Fact]
         public void ShortMessagePageAddsEditsAndDeletesMessages()
         {
-            var page = Open("FastMsgModule");
+            Open<IModule>("FastMsgModule", out var page);
             var lv = Get<ListView>(page, "lv_main");
             Assert.Equal(new[] { "Hello", "On my way" }, lv.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
 

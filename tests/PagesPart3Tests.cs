@@ -1,16 +1,11 @@
 using Ralmevik.TELDAREL.Cps;
-using Ralmevik.TELDAREL.Cps.Core;
 using Ralmevik.TELDAREL.Cps.Data;
 using Ralmevik.TELDAREL.Cps.DTO;
-using Ralmevik.TELDAREL.Cps.Interfaces;
 using Ralmevik.TELDAREL.Cps.Modules;
 using Ralmevik.TELDAREL.Cps.UI.Ucs;
 using System;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 
 namespace Tests
@@ -19,54 +14,8 @@ namespace Tests
     /// The keys, DTMF, emergency systems, DMR settings, one-touch access and roaming pages, each
     /// opened through its module on the shipped data file in a docked window.
     /// </summary>
-    public class PagesPart3Tests : IDisposable
+    public class PagesPart3Tests : PageTestBase
     {
-        private readonly Form _host = new Form();
-        private readonly DockPanel _dock = new DockPanel { Dock = DockStyle.Fill, Theme = new VS2015LightTheme() };
-
-        public PagesPart3Tests()
-        {
-            if (App.Instance.ModuleService == null)
-                App.Instance.ModuleService = new DefaultModuleService(null);
-            App.Instance.ModuleService.ChangeLanugage("en");
-            App.Instance.LoadFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Default.dat"));
-            _host.Controls.Add(_dock);
-            _host.Show();
-        }
-
-        public void Dispose()
-        {
-            _host.Dispose();
-        }
-
-        private T Open<T>(string name, out Control page) where T : IModule
-        {
-            var m = (T)App.Instance.ModuleService.GetModule(name);
-            m.Show(_dock);
-            Application.DoEvents();
-            page = (Control)m.ModulePanel;
-            return m;
-        }
-
-        private static T Get<T>(Control page, string name) where T : Control
-        {
-            return (T)page.Controls.Find(name, true).First();
-        }
-
-        private static void Call(Control page, string method, params object[] args)
-        {
-            page.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, args);
-        }
-
-        /// <summary>
-        /// Collects every module and reads the saved image back, as Save and Open do.
-        /// </summary>
-        private static DataLayout Saved()
-        {
-            App.Instance.CurrentFile.Modules.ForEach(m => m.CollectValues());
-            return new DataLayout(App.Instance.CurrentFile.Data.W(true));
-        }
-
         [Fact]
         public void KeysPageOffersTheHeadersFunctionsAndKeepsAKey()
         {

@@ -2,8 +2,6 @@ using Ralmevik.TELDAREL.Cps;
 using Ralmevik.TELDAREL.Cps.Core;
 using Ralmevik.TELDAREL.Cps.Core.PipeLine;
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -17,25 +15,10 @@ namespace Tests
     public class RadioAppTests : IDisposable
     {
         private const string Password = "1234";
-        private readonly string _dir = Path.Combine(Path.GetTempPath(), "radio-" + Guid.NewGuid().ToString("N"));
-        private readonly string _link;
-        private readonly Process _radio;
+        private readonly StandInRadio _radio = new StandInRadio(DataFileTests.ShippedFile, Password);
 
         public RadioAppTests()
         {
-            Directory.CreateDirectory(_dir);
-            _link = Path.Combine(_dir, "ttyUSB0");
-            string exe = Environment.GetEnvironmentVariable("RADIO_STANDIN")
-                ?? Path.GetFullPath("stubs/RadioStandIn/bin/Release/net48/RadioStandIn.exe");
-            string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Default.dat");
-            _radio = Process.Start(new ProcessStartInfo("mono",
-                $"\"{exe}\" \"{_link}\" \"{Path.Combine(_dir, "radio.csv")}\" \"{data}\" {Password}")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-            });
-            // The stand-in prints one line once its port is linked.
-            _radio.StandardOutput.ReadLine();
             // MainForm sets the same service.
             App.Instance.ModuleService = new DefaultModuleService(null);
         }
@@ -43,8 +26,7 @@ namespace Tests
         public void Dispose()
         {
             App.Instance.CancelCurrentProcess();
-            _radio.Kill();
-            Directory.Delete(_dir, true);
+            _radio.Dispose();
         }
 
         private static PipeLineTaskFinishArgs Run(PipeLineTask task)
@@ -58,17 +40,17 @@ namespace Tests
         [Fact]
         public void ReadBuildsTheFileAndAWriteReadsBack()
         {
-            var read = Run(App.Instance.ReadRadioFast(_link, Password));
+            var read = Run(App.Instance.ReadRadioFast(_radio.Port, Password));
             Assert.True(read.Succes, read.FailureMsg);
             var file = App.Instance.CurrentFile;
             Assert.Null(file.FilePath);
 
             file.Data.Bc.BC.RadioId += 1;
-            var write = Run(App.Instance.WriteRadioFast(_link, Password, file.Data.W(false)));
+            var write = Run(App.Instance.WriteRadioFast(_radio.Port, Password, file.Data.W(false)));
             Assert.True(write.Succes, write.FailureMsg);
             Assert.True(Settings.Compe && Settings.Success);
 
-            Assert.True(Run(App.Instance.ReadRadioFast(_link, Password)).Succes);
+            Assert.True(Run(App.Instance.ReadRadioFast(_radio.Port, Password)).Succes);
             Assert.NotSame(file, App.Instance.CurrentFile);
             Assert.Equal(file.Data.Bc.BC.RadioId, App.Instance.CurrentFile.Data.Bc.BC.RadioId);
         }
@@ -76,9 +58,9 @@ namespace Tests
         [Fact]
         public void AWrongPasswordIsRefused()
         {
-            var read = Run(App.Instance.ReadRadioFast(_link, "9999"));
+            var read = Run(App.Instance.ReadRadioFast(_radio.Port, "9999"));
             Assert.Equal("Cps.Task.PwdError", read.FailureMsg);
-            var write = Run(App.Instance.WriteRadioFast(_link, "9999", new byte[16]));
+            var write = Run(App.Instance.WriteRadioFast(_radio.Port, "9999", new byte[16]));
             Assert.Equal("Cps.Task.PwdError", write.FailureMsg);
             Assert.False(Settings.Success);
         }

@@ -1,6 +1,5 @@
 using RecordUI;
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -15,34 +14,19 @@ namespace Tests
     /// </summary>
     public class RecordTests : IDisposable
     {
-        private readonly string _dir = Path.Combine(Path.GetTempPath(), "record-" + Guid.NewGuid().ToString("N"));
-        private readonly string _radioFile;
-        private readonly Process _radio;
+        private readonly StandInRadio _radio = new StandInRadio();
         private readonly SerialTransferService _service;
 
         public RecordTests()
         {
-            Directory.CreateDirectory(_dir);
-            string link = Path.Combine(_dir, "ttyUSB0");
-            _radioFile = Path.Combine(_dir, "radio.csv");
-            string exe = Environment.GetEnvironmentVariable("RADIO_STANDIN")
-                ?? Path.GetFullPath("stubs/RadioStandIn/bin/Release/net48/RadioStandIn.exe");
-            _radio = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" \"{link}\" \"{_radioFile}\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-            });
-            // The stand-in prints one line once its port is linked.
-            _radio.StandardOutput.ReadLine();
-            _service = new SerialTransferService(link, Settings.baudRateHigh);
+            _service = new SerialTransferService(_radio.Port, Settings.baudRateHigh);
             _service.Open();
         }
 
         public void Dispose()
         {
             _service.Dispose();
-            _radio.Kill();
-            Directory.Delete(_dir, true);
+            _radio.Dispose();
         }
 
         [Fact]
@@ -53,7 +37,7 @@ namespace Tests
                 Enumerable.Range(1, 60).Select(i => $"{i},Contact {i},{1000 + i}\r\n")));
 
             await new CsvFileTransfer(_service, 921600, csv, csv.Length).WriteAsync(null);
-            Assert.Equal(csv, File.ReadAllBytes(_radioFile));
+            Assert.Equal(csv, File.ReadAllBytes(_radio.CsvFile));
 
             byte[] back = await new CsvFileTransfer(_service, 921600, null, 0).ReadAsync(null);
             Assert.Equal(csv, back);
