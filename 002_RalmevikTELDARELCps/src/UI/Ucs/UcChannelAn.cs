@@ -322,7 +322,7 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
 			var name = txt_Name.Value.Trim();
 			if (name.Length == 0)
 			{
-				MessageBoxEx.Warn("ChannelModule.Editor.NameLenError", "ChannelModule.Editor.Warn");
+				MessageBoxEx.Warn("ChannelModule.Editor.Warn", "ChannelModule.Editor.NameLenError");
 				return;
 			}
 
@@ -330,7 +330,7 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
 			// Returning here leaves every field of the channel unchanged, not just the name.
 			if(System.Text.Encoding.GetEncoding("GBK").GetBytes(name).Length > 32)
             {
-				MessageBoxEx.Warn("ChannelModule.Editor.NameLenError", "ChannelModule.Editor.Warn");
+				MessageBoxEx.Warn("ChannelModule.Editor.Warn", "ChannelModule.Editor.NameLenError");
 				return;
 			}
 			_ci.Name = name;

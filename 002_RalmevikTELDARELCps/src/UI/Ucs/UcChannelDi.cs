@@ -651,14 +651,14 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
             var name = txt_Name.Value.Trim();
             if (name.Length == 0)
             {
-                MessageBoxEx.Warn("ChannelModule.Editor.NameLenError", "ChannelModule.Editor.Warn");
+                MessageBoxEx.Warn("ChannelModule.Editor.Warn", "ChannelModule.Editor.NameLenError");
                 return;
             }
             // The limit is 32 GBK bytes. A Chinese character takes 2 bytes and an ASCII one takes
             // 1, so 16 Chinese or 32 Latin characters fit.
             if (Encoding.GetEncoding("GBK").GetBytes(name).Length > 32)
             {
-                MessageBoxEx.Warn("ChannelModule.Editor.NameLenError", "ChannelModule.Editor.Warn");
+                MessageBoxEx.Warn("ChannelModule.Editor.Warn", "ChannelModule.Editor.NameLenError");
                 return;
             }
             _ci.Name = name;
