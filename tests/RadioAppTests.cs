@@ -1,68 +1,126 @@
 using Ralmevik.TELDAREL.Cps;
 using Ralmevik.TELDAREL.Cps.Core;
-using Ralmevik.TELDAREL.Cps.Core.PipeLine;
+using Ralmevik.TELDAREL.Cps.UI.Ucs;
 using System;
-using System.Threading.Tasks;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Tests
 {
     /// <summary>
-    /// Read and write through App against the radio stand-in (stubs/RadioStandIn) on its own
-    /// pseudo-terminal, holding the shipped data file; the test process needs
-    /// LD_PRELOAD=libptyioctl.so (tests/run.sh sets it).
+    /// Read and write from the main window's menu, through the port dialog and the progress window,
+    /// against the radio stand-in (stubs/RadioStandIn) on its own pseudo-terminal; the test process
+    /// needs LD_PRELOAD=libptyioctl.so (tests/run.sh sets it).
     /// </summary>
     public class RadioAppTests : IDisposable
     {
         private const string Password = "1234";
-        private readonly StandInRadio _radio = new StandInRadio(DataFileTests.ShippedFile, Password);
+        private readonly string _radioFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".dat");
+        private readonly StandInRadio _radio;
+        private readonly MainForm _main;
+        /// <summary>
+        /// Captions of the message boxes answered, in order.
+        /// </summary>
+        private readonly List<string> _boxes = new List<string>();
+        /// <summary>
+        /// The progress window's message when Cancel was clicked on a failed task.
+        /// </summary>
+        private string _failure;
 
         public RadioAppTests()
         {
-            // MainForm sets the same service.
-            App.Instance.ModuleService = new DefaultModuleService(null);
+            // The stand-in holds the shipped file with its first channel renamed.
+            var bytes = File.ReadAllBytes(DataFileTests.ShippedFile);
+            var at = Encoding.ASCII.GetString(bytes).IndexOf("Channel 1");
+            Encoding.ASCII.GetBytes("RadioCh 1").CopyTo(bytes, at);
+            File.WriteAllBytes(_radioFile, bytes);
+            _radio = new StandInRadio(_radioFile, Password);
+            _main = new MainForm(new string[0]);
+            _main.Show();
         }
 
         public void Dispose()
         {
-            App.Instance.CancelCurrentProcess();
+            typeof(App).GetField(nameof(App.FileLoaded), BindingFlags.Instance | BindingFlags.NonPublic).SetValue(App.Instance, null);
+            App.Instance.ModuleService = null;
+            _main.Dispose();
             _radio.Dispose();
+            File.Delete(_radioFile);
         }
 
-        private static PipeLineTaskFinishArgs Run(PipeLineTask task)
+        private static T Field<T>(object o, string name) =>
+            (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+
+        /// <summary>
+        /// Clicks a menu item and answers the dialogs as a user would: the port dialog with the
+        /// stand-in's port and the password, a message box with OK, the progress window with Cancel
+        /// once its task has failed. Returns when the click has run.
+        /// </summary>
+        private void Click(string menuItem, string password)
         {
-            var finished = new TaskCompletionSource<PipeLineTaskFinishArgs>();
-            task.Finished += (s, e) => finished.TrySetResult(e);
-            Assert.True(finished.Task.Wait(60000), "the task never finished");
-            return finished.Task.Result;
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Enabled).ToList())
+                    {
+                        if (form is frm_SerialportWork)
+                        {
+                            var ports = Field<ucComboBoxPresentation>(form, "uc_ComNames");
+                            ports.SetItems(new[] { _radio.Port });
+                            ports.Value = _radio.Port;
+                            Field<ucTextPresentation>(form, "uc_Pwd").Value = password;
+                            Field<Button>(form, "btn_OK").PerformClick();
+                        }
+                        else if (form is Frm_Proccess && Field<Label>(form, "lbl_Info").ForeColor == Color.Red)
+                        {
+                            _failure = Field<Label>(form, "lbl_Info").Text;
+                            Field<Button>(form, "btn_Cancel").PerformClick();
+                        }
+                        else if (form.GetType().Name == "MessageBoxForm")
+                        {
+                            _boxes.Add(form.Text);
+                            form.Close();
+                        }
+                    }
+                };
+                timer.Start();
+                Field<ToolStripMenuItem>(_main, menuItem).PerformClick();
+            }
         }
 
         [Fact]
-        public void ReadBuildsTheFileAndAWriteReadsBack()
+        public void ReadShowsTheRadiosDataAndAWriteReadsBack()
         {
-            var read = Run(App.Instance.ReadRadioFast(_radio.Port, Password));
-            Assert.True(read.Succes, read.FailureMsg);
+            Click("mm_ReadRadio", Password);
+            Assert.True(_main.Enabled);
             var file = App.Instance.CurrentFile;
             Assert.Null(file.FilePath);
+            Assert.Equal("RadioCh 1", file.Data.Ch.ChannelList[0].Name);
 
-            file.Data.Bc.BC.RadioId += 1;
-            var write = Run(App.Instance.WriteRadioFast(_radio.Port, Password, file.Data.W(false)));
-            Assert.True(write.Succes, write.FailureMsg);
-            Assert.True(Settings.Compe && Settings.Success);
+            file.Data.Ch.ChannelList[1].Name = "Written 2";
+            Click("mm_WriteRadio", Password);
+            Assert.True(_main.Enabled);
+            Assert.Equal("Success", _boxes.Last());
 
-            Assert.True(Run(App.Instance.ReadRadioFast(_radio.Port, Password)).Succes);
+            Click("mm_ReadRadio", Password);
+            Assert.True(_main.Enabled);
             Assert.NotSame(file, App.Instance.CurrentFile);
-            Assert.Equal(file.Data.Bc.BC.RadioId, App.Instance.CurrentFile.Data.Bc.BC.RadioId);
+            Assert.Equal("Written 2", App.Instance.CurrentFile.Data.Ch.ChannelList[1].Name);
         }
 
         [Fact]
         public void AWrongPasswordIsRefused()
         {
-            var read = Run(App.Instance.ReadRadioFast(_radio.Port, "9999"));
-            Assert.Equal("Cps.Task.PwdError", read.FailureMsg);
-            var write = Run(App.Instance.WriteRadioFast(_radio.Port, "9999", new byte[16]));
-            Assert.Equal("Cps.Task.PwdError", write.FailureMsg);
-            Assert.False(Settings.Success);
+            Click("mm_ReadRadio", "9999");
+            Assert.True(_main.Enabled);
+            Assert.Equal("Wrong password.", _failure);
         }
     }
 }

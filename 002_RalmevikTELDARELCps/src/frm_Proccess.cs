@@ -129,13 +129,17 @@ namespace Ralmevik.TELDAREL.Cps
         }
 
         /// <summary>
-        /// Closing is always cancelled and the form only hidden, keeping the static instance
-        /// usable. OnShown restarts the timer.
+        /// A close while the form shows is cancelled and the form only hidden, keeping the static
+        /// instance usable. Mono raises Closing once more when ShowDialog ends on the hidden form,
+        /// and re-enables the forms that ShowDialog disabled only if that close goes through with a
+        /// DialogResult. ProcTask restarts the timer.
         /// </summary>
         protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
             base.OnClosing(e);
-            e.Cancel = true;
+            e.Cancel = this.Visible;
+            if (!e.Cancel)
+                this.DialogResult = DialogResult.Cancel;
             this.timer1.Stop();
             this.Hide();
         }

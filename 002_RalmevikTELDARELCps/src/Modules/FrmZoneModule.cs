@@ -8,6 +8,7 @@ using Ralmevik.TELDAREL.Cps.Core;
 using Ralmevik.TELDAREL.Cps.Data;
 using Ralmevik.TELDAREL.Cps.Helpers;
 using Ralmevik.Cps.Helpers;
+using Ralmevik.TELDAREL.Cps.UI.Ucs;
 using System.Drawing;
 
 
@@ -62,11 +63,11 @@ namespace Ralmevik.TELDAREL.Cps.Modules
         {
             isBind = true;
             InitializeComponent();
-            UI.Ucs.TableLayoutControlEx.UseDoubleBuffer(lv_main);
+            lv_main.UseDoubleBuffer();
             dgv_Channel1.AutoGenerateColumns = false;
             dgv_Channel2.AutoGenerateColumns = false;
-            UI.Ucs.TableLayoutControlEx.UseDoubleBuffer(dgv_Channel1);
-            UI.Ucs.TableLayoutControlEx.UseDoubleBuffer(dgv_Channel2);
+            dgv_Channel1.UseDoubleBuffer();
+            dgv_Channel2.UseDoubleBuffer();
 
             _m = m;
 

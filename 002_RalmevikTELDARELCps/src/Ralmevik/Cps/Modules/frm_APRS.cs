@@ -216,7 +216,7 @@ namespace Ralmevik.Cps.Modules
             var ap = _m.MData;
 
             uc_txInterval.Value = (decimal)ap.APRSData.txInterval;
-            // Keeps the raw interval apart from the control value.
+            // The stored altitude in metres, from which the altitude box is shown in either unit.
             number = ap.APRSData.altData;
             uc_roamingSW.SetDDLValue(a => ((roamingSWInfo)a).Lv == ap.APRSData.roamingSW);
             SetDDLValueAltType(a => ((altTypeInfo)a).Lv == ap.APRSData.altType);
