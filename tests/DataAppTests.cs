@@ -3,43 +3,39 @@ using Ralmevik.TELDAREL.Cps.Data;
 using Ralmevik.TELDAREL.Cps.Interfaces;
 using System;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace Tests
 {
     /// <summary>
-    /// Open, Save and reopen of the shipped file as MainForm does them through App.
+    /// Open and Save of a copy of the shipped file as MainForm does them through App.
     /// </summary>
-    public class DataAppTests
+    public class DataAppTests : PageTestBase
     {
+        public DataAppTests() : base(true) { }
+
+        /// <summary>
+        /// Every page opened once and nothing edited: Save writes the file back as it was, but for
+        /// the save time.
+        /// </summary>
         [Fact]
-        public void OpenSaveAndReopenTheShippedFile()
+        public void OpeningEveryPageAndSavingKeepsTheFile()
         {
             var app = App.Instance;
-            // MainForm sets the same service: new DefaultModuleService(mainForm).
-            app.ModuleService = (IModuleService)Activator.CreateInstance(
-                typeof(App).Assembly.GetType("Ralmevik.TELDAREL.Cps.Core.DefaultModuleService"), new object[] { null });
-            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".dat");
-            File.Copy(DataFileTests.ShippedFile, path);
-            try
-            {
-                app.LoadFile(path);
-                Assert.Equal(23, app.ModuleService.GetAll().Count);
+            Assert.Equal(Enumerable.Range(1, 21), app.CurrentFile.Data.Header.ModulesInfo.Where(m => m.Enable).Select(m => (int)m.Index));
+            Assert.Equal(23, app.ModuleService.GetAll().Count);
+            foreach (var m in app.ModuleService.GetAll())
+                Open<IModule>(m.Name, out _);
 
-                app.CurrentFile.Modules.ForEach(m => m.CollectValues());
-                Assert.True(app.CurrentFile.SaveFileNew());
-                app.LoadFile(path);
+            app.CurrentFile.Modules.ForEach(m => m.CollectValues());
+            Assert.True(app.CurrentFile.SaveFileNew());
 
-                var shipped = File.ReadAllBytes(DataFileTests.ShippedFile);
-                var saved = File.ReadAllBytes(path);
-                var stamp = DataFileTests.StampOffset(app.CurrentFile.Data);
-                Array.Copy(shipped, stamp, saved, stamp, ModuleDataBasicInfo.LengthOfLastWriteTimeStampBytes);
-                Assert.Equal(shipped, saved);
-            }
-            finally
-            {
-                File.Delete(path);
-            }
+            var shipped = File.ReadAllBytes(DataFileTests.ShippedFile);
+            var saved = File.ReadAllBytes(FilePath);
+            var stamp = DataFileTests.StampOffset(app.CurrentFile.Data);
+            Array.Copy(shipped, stamp, saved, stamp, ModuleDataBasicInfo.LengthOfLastWriteTimeStampBytes);
+            Assert.Equal(shipped, saved);
         }
     }
 }

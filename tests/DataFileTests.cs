@@ -28,18 +28,6 @@ namespace Tests
         }
 
         [Fact]
-        public void ShippedFileIsWrittenBackByteForByte()
-        {
-            var bytes = File.ReadAllBytes(ShippedFile);
-            var data = new DataLayout(bytes);
-            Assert.Equal(Enumerable.Range(1, 21), data.Header.ModulesInfo.Where(m => m.Enable).Select(m => (int)m.Index));
-
-            var written = data.W(true);
-            Array.Copy(bytes, StampOffset(data), written, StampOffset(data), ModuleDataBasicInfo.LengthOfLastWriteTimeStampBytes);
-            Assert.Equal(bytes, written);
-        }
-
-        [Fact]
         public void NotADataFileGivesFormatException()
         {
             var bytes = File.ReadAllBytes(ShippedFile);

@@ -34,6 +34,9 @@ namespace Ralmevik.TELDAREL.Cps.Modules
             uc_RadioId2.Value = baseConfig.IdList[1];
             uc_RadioId3.Value = baseConfig.IdList[2];
             uc_RadioId4.Value = baseConfig.IdList[3];
+            // A field whose value does not change raises no ValueChanged, so myIdList is filled
+            // here as well.
+            uc_RadioId1_ValueChanged(this, EventArgs.Empty);
 
             uc_PwdSet.Checked = baseConfig.PasswordEnable;
             uc_PwdSet.Value = baseConfig.Password;
