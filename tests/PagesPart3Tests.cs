@@ -63,6 +63,9 @@ namespace Tests
             var name = Get<ucTextPresentation>(page, "uc_Name");
             Assert.Equal(m.Data.SystemInfoList.Select(s => s.Name), list.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
             Assert.Equal(m.Data.SystemInfoList[0].Name, name.Value);
+            // The revert channel offers the current channel and the channels in use only.
+            var revert = Get<ucComboBoxPresentation>(page, "uc_RevertChannel");
+            Assert.Equal(1 + m.CpsFile.Data.Ch.ChannelList.Count(c => c.Available), revert.ItemsCount);
 
             name.Value = "Fire";
             // A new system takes the lowest free index and is shown; the edit made before stays.

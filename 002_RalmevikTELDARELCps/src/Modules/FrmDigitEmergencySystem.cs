@@ -68,7 +68,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
             var data = _m.Data;
             if (data == null)
                 return;
-            uc_Info.SetChannels(_m.CpsFile?.Data.Ch?.ChannelList, _lang?.GetString("CurrentChannel") ?? "CurrentChannel", data.SYS_NAME_LEN);
+            uc_Info.SetChannels(_m.CpsFile?.Data.Ch?.ChannelList.FindAll(a => a.Available), _lang?.GetString("CurrentChannel") ?? "CurrentChannel", data.SYS_NAME_LEN);
             lv_Systems.BeginUpdate();
             lv_Systems.Items.Clear();
             data.SystemInfoList.ForEach(sys =>
