@@ -20,7 +20,7 @@ namespace Tests
     public class PagesPart1Tests : PageTestBase
     {
         [Fact]
-        public void ZonePageRenamesAZoneAndSetsTheCurrentZone()
+        public void ZonePageRenamesAZoneMovesCheckedChannelsAndSetsTheCurrentZone()
         {
             var m = Open<ZoneModule>("ZoneModule", out var page);
             var list = Get<ListView>(page, "lv_main");
@@ -29,9 +29,24 @@ namespace Tests
             list.Items[0].Selected = true;
             Get<TextBox>(page, "txt_Name").Text = "Alpha";
             Get<ucComboBoxNormal>(page, "uc_UpCurrentZone").SetDDLValue2("Alpha");
+
+            // Checked rows move between the grids, the last row ticked (and current) each time.
+            var chs = m.Data.ZoneInfoList[0].ChannelList.ToArray();
+            Action<string, string, int> tick = (grid, click, row) =>
+            {
+                var g = Get<DataGridView>(page, grid);
+                g.CurrentCell = g.Rows[row < 0 ? g.Rows.Count - 1 : row].Cells[0];
+                Call(page, click, g, new DataGridViewCellEventArgs(0, g.CurrentCell.RowIndex));
+            };
+            tick("dgv_Channel2", "dgv_Channel2_CellClick", 1);
+            tick("dgv_Channel2", "dgv_Channel2_CellClick", -1);
+            Call(page, "btn_RemoveItems_Click", null, EventArgs.Empty);
+            tick("dgv_Channel1", "dgv_Channel1_CellClick_1", -1);
+            Call(page, "btn_AddItems_Click", null, EventArgs.Empty);
             m.CollectValues();
 
             var zn = Saved().Get<ModuleDataZone>();
+            Assert.Equal(chs.Where((c, i) => i != 1), zn.ZoneInfoList[0].ChannelList);
             Assert.Equal("Alpha", zn.ZoneInfoList[0].Name);
             Assert.Equal(zn.ZoneInfoList[0].Index, zn.UpCurrentZoneIndex);
         }

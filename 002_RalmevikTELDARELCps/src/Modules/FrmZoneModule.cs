@@ -255,6 +255,10 @@ namespace Ralmevik.TELDAREL.Cps.Modules
                 if (chd != null)
                     dgv2_chs.Add(chd);
             }
+            // Each list keeps its CurrencyManager and the row position the grid had; Mono's grid
+            // moves to that position on binding, so it is brought back within the refilled list.
+            ((CurrencyManager)BindingContext[dgv1_chs]).Refresh();
+            ((CurrencyManager)BindingContext[dgv2_chs]).Refresh();
             if (dgv1_chs != null && dgv1_chs.Count > 0)
                 dgv_Channel1.DataSource = dgv1_chs;
 
