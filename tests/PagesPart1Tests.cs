@@ -58,11 +58,19 @@ namespace Tests
             var grid = Get<DataGridView>(page, "dgv_Keys");
             Assert.Equal(m.Data.EncryptInfo.EncList.Count, grid.Rows.Count);
 
-            ((EncrpytGridViewDTO)grid.Rows[0].DataBoundItem).Content = "12345ABCDE";
+            // Two edits in the key column: the first left empty keeps the key, the second is typed.
+            string kept = m.Data.EncryptInfo.EncList[0].Content;
+            foreach (var text in new[] { "", "12345ABCDE" })
+            {
+                grid.CurrentCell = grid.Rows[text.Length > 0 ? 1 : 0].Cells["colContent"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = text;
+                grid.EndEdit();
+            }
             m.CollectValues();
 
-            var key = Saved().Get<ModuleDataEncrypt>().EncryptInfo.EncList[0];
-            Assert.Equal("12345ABCDE", key.Content);
+            var keys = Saved().Get<ModuleDataEncrypt>().EncryptInfo.EncList;
+            Assert.Equal(new[] { kept, "12345ABCDE" }, keys.Take(2).Select(k => k.Content));
         }
 
         [Fact]

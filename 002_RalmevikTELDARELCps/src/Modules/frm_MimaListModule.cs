@@ -371,7 +371,8 @@ namespace Ralmevik.TELDAREL.Cps.Modules
                 return;
             }
             // This is attached before Clear, so editing starts from an empty box and each change
-            // is written straight to the cell value.
+            // is written straight to the cell value; an empty box writes nothing, so that
+            // CellValidating can cancel an empty entry and keep the key.
             dgvTxt.TextChanged += textControl_TextChanged;
             dgvTxt.Clear();
             dgvTxt.SelectAll();
@@ -390,11 +391,11 @@ namespace Ralmevik.TELDAREL.Cps.Modules
             BindingFlags fieldBindingFlags = BindingFlags.NonPublic | BindingFlags.Static;
             Type type_control = typeof(Control);
             // Depends on Control's non-public Events list and on static key fields named "Event"
-            // plus the event name, such as "EventKeyPress". pEventName must match one of these
-            // fields.
+            // plus the event name, such as "EventKeyPress" (.NET), or the event name plus "Event",
+            // such as "KeyPressEvent" (Mono). pEventName must match one of these fields.
             PropertyInfo eventInfo = type_control.GetProperty("Events", eventBindingFlags);
             System.ComponentModel.EventHandlerList eventList = eventInfo.GetValue(pControl, null) as System.ComponentModel.EventHandlerList;
-            FieldInfo eventKeyInfo = type_control.GetField("Event" + pEventName, fieldBindingFlags);
+            FieldInfo eventKeyInfo = type_control.GetField("Event" + pEventName, fieldBindingFlags) ?? type_control.GetField(pEventName + "Event", fieldBindingFlags);
             Delegate eventHandler = eventList[eventKeyInfo.GetValue(pControl)];
             if (eventHandler == null) return;
             EventInfo eventInfoG = type_control.GetEvent(pEventName);
@@ -412,7 +413,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
         /// <param name="e"></param>
         private void textControl_TextChanged(object sender, EventArgs e)
         {
-            if (((TextBox)sender).Text == null)
+            if (string.IsNullOrEmpty(((TextBox)sender).Text))
             {
                 return;
             }
@@ -467,10 +468,14 @@ namespace Ralmevik.TELDAREL.Cps.Modules
             int col = e.ColumnIndex;
             if (col == colContent.Index || col == colCodeSimple.Index)
             {
-                // An empty entry cancels the edit and restores the previous value.
+                // An empty entry cancels the edit and restores the previous value. The validation
+                // is cancelled too, as Mono commits the entry otherwise; its CancelEdit drops the
+                // editing box that had the focus, so the focus goes back to the grid.
                 if (string.IsNullOrEmpty(newStringValue))
                 {
                     dgv_Keys.CancelEdit();
+                    e.Cancel = true;
+                    dgv_Keys.Focus();
                 }
             }
         }
