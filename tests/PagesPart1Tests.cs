@@ -6,6 +6,7 @@ using Ralmevik.TELDAREL.Cps.DTO;
 using Ralmevik.TELDAREL.Cps.Modules;
 using Ralmevik.TELDAREL.Cps.UI.Ucs;
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -123,9 +124,33 @@ namespace Tests
             Assert.Equal(m.MData.APRSData.sourceCallID, call.Value);
 
             call.Value = "BG7XYZ";
+
+            // A call sign is typed in either grid: the edit outlasts a MouseLeave while the
+            // pointer is still over the grid (Mono raises one as it enters the editing box) and
+            // ends at one outside it.
+            foreach (var grid in new[] { "dataGridView1", "dataGridView2" }.Select(n => Get<DataGridView>(page, n)))
+            {
+                grid.CurrentCell = grid.Rows[0].Cells[grid.Name == "dataGridView1" ? "uc_callSign" : "uc_callSign2"];
+                grid.BeginEdit(true);
+                // The test window and the page's scrolling can hold the grid off the screen: with
+                // both at their origin the pointer can be put on it.
+                grid.TopLevelControl.Location = Point.Empty;
+                ((ScrollableControl)page).AutoScrollPosition = Point.Empty;
+                foreach (var inside in new[] { true, false })
+                {
+                    Cursor.Position = inside ? grid.PointToScreen(new Point(5, 5)) : Point.Empty;
+                    Call(page, grid.Name + "_MouseLeave", grid, EventArgs.Empty);
+                    Assert.Equal(inside, grid.IsCurrentCellInEditMode);
+                    if (inside)
+                        grid.EditingControl.Text = "BG7ABC";
+                }
+            }
+            Get<DataGridView>(page, "dataGridView1").Rows[0].Cells["uc_ssid"].Value = "-1";
             m.CollectValues();
 
-            Assert.Equal("BG7XYZ", Saved().Get<Ralmevik.Cps.Data.ModuleDataAPRS>().APRSData.sourceCallID);
+            var aprs = Saved().Get<Ralmevik.Cps.Data.ModuleDataAPRS>().APRSData;
+            Assert.Equal("BG7XYZ", aprs.sourceCallID);
+            Assert.Equal(new[] { "BG7ABC", "BG7ABC" }, new[] { aprs.AnaAddress[0].callSign, aprs.CallSignList[0].callSign });
         }
 
         [Fact]

@@ -517,15 +517,18 @@ namespace Ralmevik.Cps.Modules
         }
         /// <summary>
         /// Taking focus away from the grid ends any cell edit in progress, so the bound list is
-        /// current when the values are collected.
+        /// current when the values are collected. Mono raises MouseLeave also when the pointer
+        /// moves onto the editing box, so only a pointer outside the grid counts.
         /// </summary>
         private void dataGridView2_MouseLeave(object sender, EventArgs e)
         {
-            uc_txText.Focus();
+            if (!dataGridView2.ClientRectangle.Contains(dataGridView2.PointToClient(MousePosition)))
+                uc_txText.Focus();
         }
         private void dataGridView1_MouseLeave(object sender, EventArgs e)
         {
-            uc_txText.Focus();
+            if (!dataGridView1.ClientRectangle.Contains(dataGridView1.PointToClient(MousePosition)))
+                uc_txText.Focus();
         }
 
         /// <summary>
