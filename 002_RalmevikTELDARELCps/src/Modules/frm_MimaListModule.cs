@@ -370,11 +370,11 @@ namespace Ralmevik.TELDAREL.Cps.Modules
             {
                 return;
             }
-            // This is attached before Clear, so editing starts from an empty box and each change
-            // is written straight to the cell value; an empty box writes nothing, so that
-            // CellValidating can cancel an empty entry and keep the key.
-            dgvTxt.TextChanged += textControl_TextChanged;
+            // Editing starts from an empty box; this is attached after Clear, so that the clear
+            // writes nothing and CellValidating can cancel an empty entry and keep the key. Each
+            // later change is written straight to the cell value.
             dgvTxt.Clear();
+            dgvTxt.TextChanged += textControl_TextChanged;
             dgvTxt.SelectAll();
         }
 
@@ -413,7 +413,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
         /// <param name="e"></param>
         private void textControl_TextChanged(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(((TextBox)sender).Text))
+            if (((TextBox)sender).Text == null)
             {
                 return;
             }
