@@ -139,6 +139,8 @@ namespace Tests
 
             var editor = Create(page);
             Assert.Equal("Add", editor.Controls["lbl_Title"].Text);
+            // The popup shows the whole editor.
+            Assert.True(editor.Parent.ClientRectangle.Contains(editor.Bounds));
             var name = Get<TextBox>(editor, "txt_Name");
             // The name is cut to the bytes the radio keeps: 2 * PHONE_NAME_LEN in GBK.
             name.Text = new string('x', 40);

@@ -1,39 +1,65 @@
 // Stand-in for the outside PopupControl library (its Popup class), which no package serves: a
-// drop-down window that hosts one control. The hosted control closes it with Parent.Hide(), and
-// that raises Closed as a Close() does; a closed popup is disposed with its content.
+// borderless window that hosts one control, owned by the active form, and closed by a click
+// outside it. The hosted control closes it with Parent.Hide(), and that raises Closed as a
+// Close() does; a closed popup is disposed with its content. (A ToolStripDropDown host fails under
+// Mono: typing into it throws, and one disposed on close throws at the next click.)
+using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace PopupControl
 {
-    public class Popup : ToolStripDropDown
+    public class Popup : Form, IMessageFilter
     {
         private bool _closing;
-        private bool _redirecting;
 
         public Popup(Control content)
         {
-            AutoSize = false;
-            Padding = Padding.Empty;
-            Margin = Padding.Empty;
-            var host = new ToolStripControlHost(content) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty };
-            Size = content.Size;
-            Items.Add(host);
+            FormBorderStyle = FormBorderStyle.None;
+            StartPosition = FormStartPosition.Manual;
+            ShowInTaskbar = false;
+            AutoSize = true;
+            AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            content.Margin = Padding.Empty;
+            Controls.Add(content);
+        }
+
+        public void Show(Point location)
+        {
+            Owner = ActiveForm;
+            Location = location;
+            Application.AddMessageFilter(this);
+            Show();
         }
 
         /// <summary>
-        /// A closed popup is not shown again: it and its content are disposed once the Closed
-        /// handlers have run (under Mono, a painted control left to the finalizer fails there).
+        /// A mouse button pressed on any other window of the program closes the popup (without a
+        /// window manager, Mono raises no Deactivate for such a click).
         /// </summary>
-        protected override void OnClosed(ToolStripDropDownClosedEventArgs e)
+        public bool PreFilterMessage(ref Message m)
         {
-            base.OnClosed(e);
-            BeginInvoke(new MethodInvoker(Dispose));
+            if ((m.Msg == 0x201 || m.Msg == 0x204 || m.Msg == 0xA1 || m.Msg == 0xA4) && FromHandle(m.HWnd)?.TopLevelControl != this)
+                Close();
+            return false;
         }
 
-        protected override void OnClosing(ToolStripDropDownClosingEventArgs e)
+        protected override void OnClosed(EventArgs e)
+        {
+            Application.RemoveMessageFilter(this);
+            base.OnClosed(e);
+        }
+
+        protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
             base.OnClosing(e);
             _closing = !e.Cancel;
+        }
+
+        protected override void OnDeactivate(EventArgs e)
+        {
+            base.OnDeactivate(e);
+            if (!_closing)
+                Close();
         }
 
         /// <summary>
@@ -41,15 +67,11 @@ namespace PopupControl
         /// </summary>
         protected override void SetVisibleCore(bool visible)
         {
-            if (!visible && Visible && !_closing && !_redirecting)
+            if (!visible && Visible && !_closing)
             {
-                _redirecting = true;
-                try { Close(); }
-                finally { _redirecting = false; }
+                Close();
                 return;
             }
-            if (visible)
-                _closing = false;
             base.SetVisibleCore(visible);
         }
     }
