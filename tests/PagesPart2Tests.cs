@@ -3,6 +3,8 @@ using Ralmevik.TELDAREL.Cps.Data;
 using Ralmevik.TELDAREL.Cps.DTO;
 using Ralmevik.TELDAREL.Cps.Interfaces;
 using Ralmevik.TELDAREL.Cps.UI.Ucs;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -62,13 +64,17 @@ namespace Tests
                 Click(uc, "btn_OK");
             });
             Click(page, "btn_CreateAn");
+            var covered = new List<string>();
             When("frm_ChannelEditor_Di", f =>
             {
                 var uc = Get<UcChannelDi>(f, "ucChannelDi1");
                 Get<ucTextPresentation>(uc, "txt_Name").Value = "Digital";
+                covered.AddRange(new[] { "btn_OK", "btn_Close" }.Where(n => uc.GetChildAtPoint(Get<Button>(uc, n).Location + new Size(20, 20)).Name != n));
                 Click(uc, "btn_OK");
             });
             Click(page, "btn_CreateDi");
+            // Nothing covers the digital editor's OK and Close.
+            Assert.Empty(covered);
             // An empty name is refused with a warning, and the channel keeps its name.
             Select(lv, "Analog");
             When("frm_ChannelEditor_An", f =>
