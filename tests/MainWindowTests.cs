@@ -15,14 +15,19 @@ namespace Tests
     {
         private MainForm _main;
 
-        public void Dispose()
+        public void Dispose() => Discard(_main);
+
+        /// <summary>
+        /// Takes a main window off App and disposes it.
+        /// </summary>
+        internal static void Discard(MainForm main)
         {
             typeof(App).GetField(nameof(App.FileLoaded), BindingFlags.Instance | BindingFlags.NonPublic).SetValue(App.Instance, null);
             App.Instance.ModuleService = null;
-            _main.Dispose();
+            main.Dispose();
         }
 
-        private static T Field<T>(object o, string name) =>
+        internal static T Field<T>(object o, string name) =>
             (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
 
         [Fact]

@@ -1,22 +1,22 @@
 using Ralmevik.TELDAREL.Cps;
-using Ralmevik.TELDAREL.Cps.Core;
 using Ralmevik.TELDAREL.Cps.UI.Ucs;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
+using static Tests.MainWindowTests;
 
 namespace Tests
 {
     /// <summary>
     /// Read and write from the main window's menu, through the port dialog and the progress window,
     /// against the radio stand-in (stubs/RadioStandIn) on its own pseudo-terminal; the test process
-    /// needs LD_PRELOAD=libptyioctl.so (tests/run.sh sets it).
+    /// needs LD_PRELOAD=libptyioctl.so (tests/run.sh sets it). The main window is made and
+    /// discarded as in MainWindowTests.
     /// </summary>
     public class RadioAppTests : IDisposable
     {
@@ -47,15 +47,10 @@ namespace Tests
 
         public void Dispose()
         {
-            typeof(App).GetField(nameof(App.FileLoaded), BindingFlags.Instance | BindingFlags.NonPublic).SetValue(App.Instance, null);
-            App.Instance.ModuleService = null;
-            _main.Dispose();
+            Discard(_main);
             _radio.Dispose();
             File.Delete(_radioFile);
         }
-
-        private static T Field<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
 
         /// <summary>
         /// Clicks a menu item and answers the dialogs as a user would: the port dialog with the
