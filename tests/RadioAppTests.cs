@@ -53,11 +53,26 @@ namespace Tests
         }
 
         /// <summary>
-        /// Clicks a menu item and answers the dialogs as a user would: the port dialog with the
-        /// stand-in's port and the password, a message box with OK, the progress window with Cancel
-        /// once its task has failed. Returns when the click has run.
+        /// Runs a window's continuations on its own thread, as the context of Application.Run does.
+        /// Mono's WinForms context posts to the thread that made the first one, which in a test run
+        /// may be another test's.
         /// </summary>
-        private void Click(string menuItem, string password)
+        private sealed class WindowContext : System.Threading.SynchronizationContext
+        {
+            private readonly Control _window;
+            public WindowContext(Control window) => _window = window;
+            public override void Post(System.Threading.SendOrPostCallback d, object state) => _window.BeginInvoke(d, state);
+        }
+
+        private void Click(string menuItem, string password) =>
+            Answer(password, () => Field<ToolStripMenuItem>(_main, menuItem).PerformClick());
+
+        /// <summary>
+        /// Runs an action and answers the dialogs as a user would: the port dialog with the
+        /// stand-in's port and the password, a message box with OK, the progress window with Cancel
+        /// once its task has failed. Returns when the action has run.
+        /// </summary>
+        private void Answer(string password, Action action)
         {
             using (var timer = new Timer { Interval = 100 })
             {
@@ -86,7 +101,7 @@ namespace Tests
                     }
                 };
                 timer.Start();
-                Field<ToolStripMenuItem>(_main, menuItem).PerformClick();
+                action();
             }
         }
 
@@ -108,6 +123,32 @@ namespace Tests
             Assert.True(_main.Enabled);
             Assert.NotSame(file, App.Instance.CurrentFile);
             Assert.Equal("Written 2", App.Instance.CurrentFile.Data.Ch.ChannelList[1].Name);
+        }
+
+        [Fact]
+        public void AfterAReadTheContactsWindowWritesToTheRadioOnTheSamePort()
+        {
+            Click("mm_ReadRadio", Password);
+            Field<ToolStripMenuItem>(_main, "CantactTo").PerformClick();
+            var record = Field<RecordUI.Record>(_main, "recordWindow");
+            var ports = Field<ComboBox>(record, "cbo_Port");
+            ports.Items.Add(_radio.Port);
+            ports.SelectedItem = _radio.Port;
+            var csv = Path.Combine(Path.GetDirectoryName(_radio.CsvFile), "send.csv");
+            File.WriteAllText(csv, "No,Name,Id\r\n1,Alice,1001\r\n2,Bob,1002\r\n");
+
+            var context = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowContext(record));
+            Answer(Password, () =>
+            {
+                var write = record.WriteFileAsync(csv);
+                while (!write.IsCompleted)
+                    Application.DoEvents();
+            });
+            System.Threading.SynchronizationContext.SetSynchronizationContext(context);
+            record.Dispose();
+            Assert.Empty(_boxes);
+            Assert.Equal(File.ReadAllBytes(csv), File.ReadAllBytes(_radio.CsvFile));
         }
 
         [Fact]

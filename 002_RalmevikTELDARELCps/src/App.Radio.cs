@@ -5,11 +5,14 @@ using System.Linq;
 namespace Ralmevik.TELDAREL.Cps
 {
     /// <summary>
-    /// The radio: one pipeline at a time on the chosen port, running a read or a write task.
+    /// The radio: one pipeline at a time on the chosen port, running a read or a write task. The
+    /// port is let go when the task finishes, so another window can use it.
     /// </summary>
     public partial class App
     {
         private SerialportPipeLine _pipeLine;
+        private PipeLineTask _pipeLineTask;
+        private readonly object _pipeLineLock = new object();
 
         /// <summary>
         /// Reads the radio; on success the file is built from what was read, with no path.
@@ -59,26 +62,47 @@ namespace Ralmevik.TELDAREL.Cps
             this.ClosePipeLine();
         }
 
-        private void RunTask(string portName, IPipeLineTask task)
+        /// <summary>
+        /// The pipeline is closed when the task finishes, on success or failure, after the Finished
+        /// handlers of ReadRadioFast and WriteRadioFast. Finished comes on the pipeline's thread:
+        /// the lock and the task check keep a late one from closing a newer task's pipeline.
+        /// </summary>
+        private void RunTask(string portName, PipeLineTask task)
         {
-            this.StartPipeLine(portName, Settings.baudRate);
-            task.Execute(new PipeLineContext(_pipeLine));
+            task.Finished += (s, e) =>
+            {
+                lock (_pipeLineLock)
+                    if (_pipeLineTask == task)
+                        this.ClosePipeLine();
+            };
+            lock (_pipeLineLock)
+            {
+                _pipeLineTask = task;
+                this.StartPipeLine(portName, Settings.baudRate);
+                task.Execute(new PipeLineContext(_pipeLine));
+            }
         }
 
         private void StartPipeLine(string portName, int boadrate)
         {
-            this.ClosePipeLine();
-            _pipeLine = new SerialportPipeLine(portName, boadrate);
-            _pipeLine.Start();
+            lock (_pipeLineLock)
+            {
+                this.ClosePipeLine();
+                _pipeLine = new SerialportPipeLine(portName, boadrate);
+                _pipeLine.Start();
+            }
         }
 
         private void ClosePipeLine()
         {
-            if (_pipeLine == null)
-                return;
-            _pipeLine.Stop();
-            _pipeLine.Close();
-            _pipeLine = null;
+            lock (_pipeLineLock)
+            {
+                if (_pipeLine == null)
+                    return;
+                _pipeLine.Stop();
+                _pipeLine.Close();
+                _pipeLine = null;
+            }
         }
     }
 }

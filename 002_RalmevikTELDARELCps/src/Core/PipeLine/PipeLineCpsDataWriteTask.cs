@@ -160,7 +160,8 @@ namespace Ralmevik.TELDAREL.Cps.Core.PipeLine
             {
                 TimeoutDely = timeOut
             };
-            // The port is held open after the task ends so the device can finish storing the data.
+            // The progress window closes by itself once DelayCloseTime has passed, leaving the device
+            // time to store the data.
             DelayClose = true;
             DelayCloseTime = timeOut;
             nextTrip.OnDataHandled += (s, e) =>

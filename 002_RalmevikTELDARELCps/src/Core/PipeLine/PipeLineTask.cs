@@ -24,9 +24,9 @@ namespace Ralmevik.TELDAREL.Cps.Core.PipeLine
                 return _trips;
             }
         }
-        //延迟关闭端口标志
+        // The progress window closes by itself once DelayCloseTime has passed.
         public bool DelayClose { get; set; }
-        //延迟层数端口时间
+        // Milliseconds after which the progress window closes by itself.
         public int DelayCloseTime { get; set; }
         public virtual PipeLineTaskResult Execute(PipeLineContext context)
         {
