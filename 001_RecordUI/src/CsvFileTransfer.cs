@@ -163,10 +163,10 @@ namespace RecordUI
                     // below.
                     response = await _service.SendCommandAsync(nextReadCmd, null, 5000, retryCount: 2);
                 }
-                catch (TimeoutException)
+                catch (Exception)
                 {
                     // SendCommandAsync wraps its final timeout in a plain Exception, so this catch
-                    // only sees a TimeoutException thrown elsewhere.
+                    // takes any Exception once the retries run out.
                     _service.LogMessage?.Invoke($"Timeout on packet {packetIdx}, assuming end.");
                     if (!endSent)
                     {
