@@ -151,9 +151,12 @@ namespace Ralmevik.TELDAREL.Cps.Core.PipeLine
                                     _context.Enqueue(retry);
                                 }
                                 break;
-                            // These results end neither way, so the task raises no finish event.
+                            // These and any other results end the task as a password failure.
                             case(byte)0xfc:
                             case (byte)0xfd:
+                            default:
+                                Status = PipeLineTaskResult.Failure;
+                                ThrowOnFinished(new PipeLineTaskFinishArgs(this, false, "Cps.Task.PwdError"));
                                 break;
                         }
                     }
