@@ -99,9 +99,13 @@ namespace Ralmevik.TELDAREL.Cps.Core.PipeLine
                             Success = false;
                             ThrowOnFinished(new PipeLineTaskFinishArgs(this, false, "Cps.Task.PwdError"));
                             break;
-                        // These results raise no finish event, so the task stays unfinished.
+                        // These results, and any other unhandled result, end the task as a failure.
                         case (byte)0xfc:
                         case (byte)0xfd:
+                        default:
+                            Status = PipeLineTaskResult.Failure;
+                            Success = false;
+                            ThrowOnFinished(new PipeLineTaskFinishArgs(this, false, "Cps.Task.PwdError"));
                             break;
                         case 1:
                         case 2:
