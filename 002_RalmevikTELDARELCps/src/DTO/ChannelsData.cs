@@ -15,13 +15,13 @@ namespace Ralmevik.TELDAREL.Cps.DTO
         public List<ChannelInfo> ChannelList = new List<ChannelInfo>();
 
         /// <summary>
-        /// The channels are renumbered 0, 1, 2 in list order; a byte loop counter would wrap if the
-        /// list held more than 255 entries.
+        /// The channels are renumbered 0, 1, 2 in list order; each index keeps only its low byte,
+        /// so entries past 255 wrap to 0.
         /// </summary>
         public void SortIndex()
         {
-            for (byte i = 0; i < ChannelList.Count; i++)
-                ChannelList[i].ChanIndex = i;
+            for (int i = 0; i < ChannelList.Count; i++)
+                ChannelList[i].ChanIndex = (byte)i;
         }
 
         public ChannelInfo CreateNew(byte type = 1, string name = null)
