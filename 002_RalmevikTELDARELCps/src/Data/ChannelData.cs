@@ -264,11 +264,31 @@ namespace Ralmevik.TELDAREL.Cps.Data
 
 				Available = Available,
 				TailToneSwitch=TailToneSwitch,
+				NScambler = NScambler,
+				Vox = Vox,
+				Roaming = Roaming,
+				OffsetDir = OffsetDir,
+				Step = Step,
+				OffsetFrequenry = OffsetFrequenry,
+				PTTID = PTTID,
+				AutoResetTime = AutoResetTime,
+				MixSwitch = MixSwitch,
+				AnaPttStrategy = AnaPttStrategy,
+				DigResetMode = DigResetMode,
+				PttStrategy = PttStrategy,
+				SignalType = SignalType,
+				GPSRevertChannel = GPSRevertChannel,
+				SpkMute = SpkMute,
+				CrackCode = CrackCode,
+				LoneWork = LoneWork,
 			};
 			System.Array.Copy(Reserved2Bytes, o.Reserved2Bytes, 2);
-			// BValues1 is copied through its byte form, so the clone has its own flag object with
+			// The flag objects are copied through their byte form, so the clone has its own, with
 			// all 8 bits equal to the source.
 			o.BValues1.Read(BValues1.ToByte());
+			o.BValues2.Read(BValues2.ToByte());
+			o.BitEncrypt.Read(BitEncrypt.ToByte());
+			o.APREncrypt.Read(APREncrypt.ToByte());
 
 			return o;
 		}
