@@ -56,6 +56,7 @@ namespace Ralmevik.TELDAREL.Cps.Data {
             using (var ms = new MemoryStream(data)) {
                 using (var r = new BinaryReader(ms)) {
                     Header = new DataLayoutHeader();
+                    ModuleDatas.Clear();
                     Header.R(r);
 
                     // The body marker sits in the last 4 bytes of the header, so module offsets
