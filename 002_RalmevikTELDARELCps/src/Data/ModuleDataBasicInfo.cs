@@ -78,6 +78,8 @@ namespace Ralmevik.TELDAREL.Cps.Data
             // Each comma-separated range must look like "136M-174M"; a part without '-' or 'M'
             // throws here, and each read appends to the shared Settings.FreqRange without clearing
             // it.
+            UInt32 minFreq = UInt32.MaxValue;
+            UInt32 maxFreq = 0;
             foreach (string each in BasicInfo.HzRange.Split(','))
             {
                 FreqRange fr = new FreqRange();
@@ -85,7 +87,11 @@ namespace Ralmevik.TELDAREL.Cps.Data
                 fr.Min = int.Parse(strsOfFreq[0].Substring(0, strsOfFreq[0].IndexOf('M')));
                 fr.Max = int.Parse(strsOfFreq[1].Substring(0, strsOfFreq[1].IndexOf('M')));
                 Settings.FreqRange.Add(fr);
+                minFreq = Math.Min(minFreq, (UInt32)fr.Min);
+                maxFreq = Math.Max(maxFreq, (UInt32)fr.Max);
             }
+            MinFreq = minFreq;
+            MaxFreq = maxFreq;
             // The 24-byte timestamp follows the version string directly.
             this.LastWriteTimeStampString = r.ReadStringGBK(LengthOfLastWriteTimeStampBytes, true);
             this.LastWriteTime = ParserTimeStringToDateTime(this.LastWriteTimeStampString);
