@@ -204,9 +204,9 @@ namespace Ralmevik.TELDAREL.Cps.Data
 
             w.Write(this.AESAuthenticateEnable);
             // Written as ASCII though read with the default code page; a name longer than 48 bytes
-            // is written in full and shifts every later field.
+            // is cut to 48 bytes.
             Byte[] domainByte = Encoding.ASCII.GetBytes(this.DomainName);
-            w.Write(domainByte);
+            w.Write(domainByte, 0, Math.Min(domainByte.Length, 48));
             if (domainByte.Length < 48)
             {
                 Byte[] domainPadding = new Byte[48 - domainByte.Length];
@@ -230,10 +230,9 @@ namespace Ralmevik.TELDAREL.Cps.Data
            
             w.Write(this.UserId);
 
-            // A key of 16 bytes or fewer is padded to 16; a longer one is written in full and
-            // makes the block longer than R reads.
+            // A key of 16 bytes or fewer is padded to 16; a longer one is cut to 16 bytes.
             Byte[] pwdByte = Encoding.ASCII.GetBytes(this.Password);
-            w.Write(pwdByte);
+            w.Write(pwdByte, 0, Math.Min(pwdByte.Length, 16));
             if (pwdByte.Length < 16)
             {
                 Byte[] pwdPadding = new Byte[16 - pwdByte.Length];
