@@ -48,9 +48,9 @@ namespace Ralmevik.TELDAREL.Cps.Data
             DTMFContact.ContactList = new List<ContactTone>();
             int lftCnt;
             ContactTone ct;
-            // Only VaildCnt slots are parsed; each ends with two pad bytes that are read and
-            // dropped.
-            for (int i = 0; i < DTMFContact.VaildCnt; i++)
+            // Only VaildCnt slots, at most MAX_DIG_CONTACTS_CNT, are parsed; each ends with two
+            // pad bytes that are read and dropped.
+            for (int i = 0; i < DTMFContact.VaildCnt && i < MAX_DIG_CONTACTS_CNT; i++)
             {
                 ct = new ContactTone();
                 ct.AToneFreq = r.ReadUInt16();
