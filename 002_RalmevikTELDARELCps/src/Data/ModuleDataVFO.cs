@@ -351,7 +351,7 @@ namespace Ralmevik.TELDAREL.Cps.Data
                 EnhanceEncryption = EnhanceEncryption,
                 SecretIndex = SecretIndex,
 
-                BValues1 = BValues1,
+                BValues1 = new BitValues1(),
                 SignalType = 0,
 
                 EmergencySys = EmergencySys,
@@ -379,7 +379,7 @@ namespace Ralmevik.TELDAREL.Cps.Data
                 OffsetFrequenry=OffsetFrequenry,
             };
             System.Array.Copy(Reserved2Bytes, o.Reserved2Bytes, 2);
-            // Re-applies the flags through Read after the copy.
+            // The clone gets its own flag object, read from the source's byte form.
             o.BValues1.Read(BValues1.ToByte());
             return o;
         }
