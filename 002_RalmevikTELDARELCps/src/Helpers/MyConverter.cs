@@ -21,7 +21,7 @@ namespace Ralmevik.TELDAREL.Cps.Helpers
             IntPtr bufferIntPtr = Marshal.AllocHGlobal(size);
             try
             {
-                Marshal.StructureToPtr(structure, bufferIntPtr, true);
+                Marshal.StructureToPtr(structure, bufferIntPtr, false);
                 Marshal.Copy(bufferIntPtr, buffer, 0, size);
             }
             finally
