@@ -566,8 +566,8 @@ namespace Ralmevik.TELDAREL.Cps
             if (App.Instance.CurrentFile != null)
             {
                 // Cancel, or dismissing the save dialog, keeps the form open. No closes without
-                // saving. Yes collects page values and saves, and closing goes on even when
-                // SaveFileNew returns false.
+                // saving. Yes collects page values and saves, and a failed save keeps the form
+                // open.
                 var r = MessageBoxEx.ConfirmThree("G.Confirm", "Main.SaveExitConfirm");
                 switch (r)
                 {
@@ -591,10 +591,24 @@ namespace Ralmevik.TELDAREL.Cps
                                 }
                                 App.Instance.CurrentFile.FilePath = sfd.FileName;
                             }
-                            App.Instance.CurrentFile.Modules.ForEach(m => m.CollectValues());
+                            try
+                            {
+                                App.Instance.CurrentFile.Modules.ForEach(m => m.CollectValues());
 
-                            if (App.Instance.CurrentFile.SaveFileNew())
-                                MessageBoxEx.Info("G.Info", "Main.SaveFileSuccess");
+                                if (App.Instance.CurrentFile.SaveFileNew())
+                                    MessageBoxEx.Info("G.Info", "Main.SaveFileSuccess");
+                                else
+                                {
+                                    e.Cancel = true;
+                                    return;
+                                }
+                            }
+                            catch (Exception ex)
+                            {
+                                MessageBoxEx.Exception("G.Exception", "Main.SaveFileException", ex);
+                                e.Cancel = true;
+                                return;
+                            }
 
                             break;
                         }
