@@ -12,6 +12,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
     internal partial class FrmDoubleToneSystemModule : frm_PageBase
     {
         private byte[] SelectItem = new byte[4];
+        private bool _binding;
         private readonly DoubleToneModule _m;
         /// <summary>
         /// Binding happens here only if data is already present. Otherwise Module_DataObjectChanged
@@ -136,6 +137,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
             // Each decoder selects the list entry whose Value equals the stored code. The first
             // predicate is for the decode type and the second for the call type. Entries that are
             // not LangchangeAbleText<byte> never match.
+            _binding = true;
             ucADecoder.SetDDLAllValue(a =>
             {
                 var temp = a as LangchangeAbleText<byte>;
@@ -184,6 +186,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
                 return temp.Value == _m.Data.DoubleToneInfo.ToneTypeList[3].CallType;
             });
             ucDDecoder.ValueOn = _m.Data.DoubleToneInfo.ToneTypeList[3].ToneReply == 1 ? true : false;
+            _binding = false;
             // SelectItem is rebuilt from the loaded data so that a rejected choice falls back to
             // the radio's value, not one left from earlier data. It has four slots, so the loop
             // assumes ToneTypeList has at most four entries.
@@ -253,6 +256,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
         /// </summary>
         private void SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (_binding) { return; }
             List<string> items = new List<string>() { "1", "2", "3", "4" };
             var w = sender as ucDecoder;
             if(w == null) { return; }
