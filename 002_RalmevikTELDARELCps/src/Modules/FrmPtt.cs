@@ -94,9 +94,9 @@ namespace Ralmevik.TELDAREL.Cps.Modules
             var pttdata = this._m.Data.PTT;
             // The stored ID is shown by writing it in hex and reading those digits as a decimal
             // number, so 0x1234 displays as 1234; this only round-trips when every hex digit is
-            // 0-9, and a stored 0x00AB makes decimal.Parse throw.
-            this.nTxt_PttId.Value = decimal.Parse(Convert.ToString(pttdata.PrivateId, 16));
-            this.nTxt_PttIdTwo.Value = decimal.Parse(Convert.ToString(pttdata.PrivateIdTwo, 16));
+            // 0-9, and a stored 0x00AB cannot be shown this way and displays as 0.
+            this.nTxt_PttId.Value = HexDigitsAsDecimal(pttdata.PrivateId);
+            this.nTxt_PttIdTwo.Value = HexDigitsAsDecimal(pttdata.PrivateIdTwo);
 
             this.uc_PttIdType.SetDDLValue(a =>
             {
@@ -108,6 +108,12 @@ namespace Ralmevik.TELDAREL.Cps.Modules
             this.nTxt_DecOutTime.Value = pttdata.DisPlayTime;
             // Only 1 counts as on; any other stored value shows as off and is written back as 0.
             this.uc_MdcTone.ValueOn = pttdata.MdcTone == 1;
+        }
+
+        private static decimal HexDigitsAsDecimal(int id)
+        {
+            decimal v;
+            return decimal.TryParse(Convert.ToString(id, 16), out v) ? v : 0;
         }
 
         public override void CollectValues()
