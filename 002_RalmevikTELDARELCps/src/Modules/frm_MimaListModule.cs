@@ -127,8 +127,8 @@ namespace Ralmevik.TELDAREL.Cps.Modules
                     len = MAXINPUTLEN;
                     break;
             }
-            // Unmasked keys shorter than the limit are padded with 'F'. With ARC4, "ABC" becomes
-            // "ABCFFFFFFF".
+            // Unmasked keys shorter than the limit are padded with 'F' and their EnContent words
+            // rebuilt. With ARC4, "ABC" becomes "ABCFFFFFFF".
             _m.Data.EncryptInfo.EnhanceEncList.ForEach(item =>
             {
                 if (!item.Content.Contains('*'))
@@ -139,12 +139,20 @@ namespace Ralmevik.TELDAREL.Cps.Modules
                         {
                             item.Content += "F";
                         }
+                        for (int j = 0; j < 8; j++)
+                        {
+                            int r = item.Content.Length - j * 8;
+                            item.EnContent[j] = item.Content.Length > j * 8
+                                ? uint.Parse(item.Content.Substring(j * 8, r > 8 ? 8 : r), System.Globalization.NumberStyles.HexNumber)
+                                : 0;
+                        }
                     }
                 }
             });
             int alen = len;
-            // EnContent is rebuilt only when some entry is longer than the new length, as when
-            // moving from AES256 (64) to ARC4 (10); otherwise the grid is just rebound.
+            // Entries are cut and EnContent rebuilt for all of them only when some entry is longer
+            // than the new length, as when moving from AES256 (64) to ARC4 (10); otherwise the
+            // grid is just rebound.
             if (_m.Data.EncryptInfo.EnhanceEncList.Exists(t => t.Content.Length > alen) == false)
             {
                 BindData();
