@@ -112,6 +112,9 @@ namespace Ralmevik.Cps.Modules
                 AutoChange = true;
                 // Drops the fraction so that whole feet are shown and written to the model.
                 uc_altData.Value = (int)uc_altData.Value;
+                // Cleared explicitly in case one of the assignments above raised no ValueChanged
+                // because the value did not change.
+                AutoChange = false;
             }
             else if (distance == false && altinfo.Lv == 1)
             {
