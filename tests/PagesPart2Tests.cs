@@ -75,16 +75,23 @@ namespace Tests
             Click(page, "btn_CreateDi");
             // Nothing covers the digital editor's OK and Close.
             Assert.Empty(covered);
-            // An empty name is refused with a warning, and the channel keeps its name.
+            // An empty name is refused with a warning, the editor stays open, and the channel keeps
+            // its name.
             Select(lv, "Analog");
+            var closedByOk = true;
             When("frm_ChannelEditor_An", f =>
             {
                 var uc = Get<UcChannelAn>(f, "ucChannelAn1");
                 Get<ucTextPresentation>(uc, "txt_Name").Value = " ";
                 WhenMessage(DialogResult.OK);
+                var closing = false;
+                f.FormClosing += (s, e) => closing = true;
                 Click(uc, "btn_OK");
+                closedByOk = closing;
+                Click(uc, "btn_Close");
             });
             Click(page, "btn_Edit");
+            Assert.False(closedByOk);
             Assert.Equal("Analog", lv.Items[4].SubItems[1].Text);
             // Three at once, following the last channel and copying it.
             When("frm_ChannelMutiCreate", f =>

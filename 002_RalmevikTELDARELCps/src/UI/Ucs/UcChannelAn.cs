@@ -311,27 +311,29 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
 		private void btn_OK_Click(object sender, EventArgs e)
 		{
 			var dtmf  = uc_RxCtcssCdcss.GetValue();
-			BindValues();
+			if (!BindValues())
+				return;
 			// Rebinding reloads the controls from the channel, so they show the values as stored.
 			BindChannel(Channels[CurrentIndex], CurrentIndex);
 			OnOk?.Invoke(this, EventArgs.Empty);
 		}
 
-		void BindValues()
+		bool BindValues()
 		{
 			var name = txt_Name.Value.Trim();
 			if (name.Length == 0)
 			{
 				MessageBoxEx.Warn("ChannelModule.Editor.Warn", "ChannelModule.Editor.NameLenError");
-				return;
+				return false;
 			}
 
 			// The limit is 32 GBK bytes, so at most 16 Chinese characters or 32 ASCII characters.
-			// Returning here leaves every field of the channel unchanged, not just the name.
+			// Returning false here leaves every field of the channel unchanged, and OK keeps the
+			// editor open.
 			if(System.Text.Encoding.GetEncoding("GBK").GetBytes(name).Length > 32)
             {
 				MessageBoxEx.Warn("ChannelModule.Editor.Warn", "ChannelModule.Editor.NameLenError");
-				return;
+				return false;
 			}
 			_ci.Name = name;
 			// The uint cast truncates. With six decimal places the product is whole, e.g. 438.5
@@ -518,6 +520,7 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
 			{
 				MessageBoxEx.Error("G.Error", ex.Message);
 			}
+			return true;
 		}
 
 
@@ -703,7 +706,7 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
 				foreach (var mn in TotalFre.FreqValueRange)
                 {
 
-                    if ((sender as ucNumberPresentation).Value+1 >= mn[0] && (sender as ucNumberPresentation).Value <= mn[1] )
+                    if ((sender as ucNumberPresentation).Value >= mn[0] && (sender as ucNumberPresentation).Value <= mn[1] )
                     {
 						SWitchType = true;
 						return;
@@ -720,7 +723,7 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
             }
 			else//未命中范围
             {
-				(sender as ucNumberPresentation).Value = tempValue-1;		
+				(sender as ucNumberPresentation).Value = tempValue;		
             }
         }
 
