@@ -638,28 +638,32 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
         private void btn_OK_Click(object sender, EventArgs e)
         {
             uc_RxCtcssCdcss.GetValue();
-            BindValues();
+            if (!BindValues())
+            {
+                return;
+            }
             BindChannel(Channels[CurrentIndex], CurrentIndex);
             OnOk?.Invoke(this, EventArgs.Empty);
         }
 
-        private void BindValues()
+        private bool BindValues()
         {
             PCallInfo selItem;
-            // If the name fails a check, nothing is written. Callers still rebind or move on, so
-            // edits on the form give way to the stored values.
+            // If the name fails a check, nothing is written and false is returned: OK keeps the
+            // editor open, while Next and Prev still move on and the edits give way to the stored
+            // values.
             var name = txt_Name.Value.Trim();
             if (name.Length == 0)
             {
                 MessageBoxEx.Warn("ChannelModule.Editor.Warn", "ChannelModule.Editor.NameLenError");
-                return;
+                return false;
             }
             // The limit is 32 GBK bytes. A Chinese character takes 2 bytes and an ASCII one takes
             // 1, so 16 Chinese or 32 Latin characters fit.
             if (Encoding.GetEncoding("GBK").GetBytes(name).Length > 32)
             {
                 MessageBoxEx.Warn("ChannelModule.Editor.Warn", "ChannelModule.Editor.NameLenError");
-                return;
+                return false;
             }
             _ci.Name = name;
             // MHz back to Hz; 438.5 becomes 438500000. The cast drops any fraction of a Hz.
@@ -812,9 +816,10 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
                 _ci.RxGroupListIndex = (ushort)((value as RgInfo)?.Index ?? 0);
             }
             _ci.LoneWork = (byte)(uc_LoneWork.ValueOn ? 1 : 0);
-            // Polite is always stored as 0 whatever the check shows. Binding then shows 0 as
-            // checked.
-            _ci.Polite = 0;
+            // Polite is stored as 0 when the check is on; clearing it turns 0 into 1 and keeps any
+            // other value. Binding then shows 0 as checked.
+            if (uc_Polite.ValueOn) _ci.Polite = 0;
+            else if (_ci.Polite == 0) _ci.Polite = 1;
 
             if (uc_EmergencySys.Value == null) // 紧急系统
             {
@@ -832,12 +837,12 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
             // values.
             if (App.Instance.CurrentFile == null)
             {
-                return;
+                return true;
             }
             var emergencyData = App.Instance.CurrentFile.Data.Get<ModuleDataDigitEmergencySystem>((byte)12);
             if (emergencyData == null)
             {
-                return;
+                return true;
             }
 
             List<ChannelData> digChannelList = Channels.Where(a =>
@@ -1070,8 +1075,7 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
             {
                 MessageBoxEx.Error("G.Error", e.Message);
             }
-
-
+            return true;
         }
 
         private void uc_ScanEnable_CheckStateChanged(object sender, EventArgs e)
