@@ -81,6 +81,9 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
                     return ota.FuncIndex == t0.Value;
                 });
             }
+            var boundContact = this.ddl_Contact.SelectedItem as PCallInfo;
+            this.ddl_Type.Enabled = boundContact == null || boundContact.Type != PCallInfoType.AllCall;
+            this.ddl_Msg.Enabled = this.ddl_Type.Enabled && this.ddl_Type.SelectedIndex == 1;
             this._isBinding = false;
         }
 
