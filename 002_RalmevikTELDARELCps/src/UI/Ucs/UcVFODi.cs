@@ -388,7 +388,8 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
 
             this._vi.BValues2.TalkCtrl = this.uc_TalkCtrl.ValueOn;
 
-            _vi.Polite = 0;
+            if (this.uc_Polite.ValueOn) _vi.Polite = 0;
+            else if (_vi.Polite == 0) _vi.Polite = 1;
             if (uc_EmergencySys.Value == null)
             {
                 _vi.EmergencySys = 0;
