@@ -67,7 +67,7 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
         /// <summary>
         ///  使用引用类型的 index2
         /// </summary>
-        public string ValueIndex2 => this.comboBox1.Items[this.comboBox1.SelectedIndex] as string;
+        public string ValueIndex2 => this.comboBox1.SelectedItem as string;
 
         /// <summary>
         /// 下拉框高度
@@ -230,11 +230,11 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
             // Upper-cased copy used for the code check below, so "d023n" is accepted the same as
             // "D023N".
             string text = this.comboBox1.Text.ToUpper();
-            // An empty box falls back to the first item, which needs at least one item in the
-            // list.
+            // An empty box falls back to the first item when the list has at least one item.
             if (this.comboBox1.Text == "")
             {
-                this.comboBox1.SelectedIndex = 0;
+                if (this.comboBox1.Items.Count > 0)
+                    this.comboBox1.SelectedIndex = 0;
             }
             else if (this.comboBox1.Items.IndexOf(this.comboBox1.Text) == -1)
             {
