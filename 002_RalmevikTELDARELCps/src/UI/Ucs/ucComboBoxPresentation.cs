@@ -179,7 +179,7 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
                 return false;
 
             this.comboBox1.SelectedIndex = idx;
-            return false;
+            return true;
         }
 
         /// <summary>
