@@ -121,9 +121,9 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
 		}
 
 		/// <summary>
-		/// Limits the name to 16 GBK bytes. Nine Chinese characters take 18 bytes and are cut to
-		/// 16. Rewriting Text raises this handler again, and the second pass is within the limit.
-		/// The caret then goes to the end.
+		/// Limits the name to 16 GBK bytes of whole characters. Nine Chinese characters take 18
+		/// bytes and are cut to eight, 16 bytes. Rewriting Text raises this handler again, and the
+		/// second pass is within the limit. The caret then goes to the end.
 		/// </summary>
 		private void txt_Name_TextChanged(object sender, EventArgs e)
 		{
@@ -131,9 +131,10 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
 			var buf = _gbk.GetBytes(strName);
 			if (buf.Length > MaxNameBytes)
 			{
-				var newBuf = new byte[MaxNameBytes];
-				Array.Copy(buf, newBuf, newBuf.Length);
-				strName = _gbk.GetString(newBuf);
+				int len = strName.Length;
+				while (_gbk.GetByteCount(strName.Substring(0, len)) > MaxNameBytes)
+					len--;
+				strName = strName.Substring(0, len);
 				txt_Name.Text = strName;
 				txt_Name.SelectionStart = txt_Name.Text.Length;
 			}
