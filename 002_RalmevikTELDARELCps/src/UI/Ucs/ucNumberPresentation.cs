@@ -89,9 +89,8 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
 		private void NumericUpDown1_LostFocus(object sender, EventArgs e)
 		{
 			OnTextBoxLostFocus?.Invoke(this,e);
-			// Stepping down and then up makes the box parse typed text before focus leaves.
-			numericUpDown1.DownButton();
-			numericUpDown1.UpButton();
+			// Reading Value makes the box parse typed text before focus leaves.
+			_ = numericUpDown1.Value;
 			OnLostFocus(e);
 		}
 
