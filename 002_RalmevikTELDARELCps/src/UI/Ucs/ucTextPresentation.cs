@@ -165,7 +165,8 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
 
         /// <summary>
         /// Text that arrives without a key press, for example through Value, is cut here to
-        /// ValueMaxLen GBK bytes. Leading and trailing spaces are dropped when it is cut.
+        /// ValueMaxLen GBK bytes of whole characters. Leading and trailing spaces are dropped when
+        /// it is cut.
         /// </summary>
         private void txt_Value_TextChanged(object sender, EventArgs e)
         {
@@ -174,9 +175,10 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
             byte[] bytes = gbk.GetBytes(strText);
             if (bytes.Length > ValueMaxLen)
             {
-                byte[] newBytes = new byte[ValueMaxLen];
-                Array.Copy(bytes, newBytes, newBytes.Length);
-                strText = gbk.GetString(newBytes);
+                int cut = strText.Length;
+                while (cut > 0 && gbk.GetByteCount(strText.Substring(0, cut)) > ValueMaxLen)
+                    cut--;
+                strText = strText.Substring(0, cut);
                 this.txt_Value.Text = strText;
                 // Assigning Text moves the caret, so it is put back at the end. The assignment
                 // raises TextChanged again, and that pass sees the shortened text.
