@@ -38,7 +38,7 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
                 cb_1.Visible = false;
                 cb_2.Visible = false;
                 cb_3.Visible = false;
-                cb_4.Visible = false;
+                cb_4.Visible = true;
                 cb_5.Visible = false;
                 cb_6.Visible = false;
                 cb_7.Visible = false;
