@@ -58,7 +58,7 @@ public partial class uc_TxCtcssCdcss : UserControl
                     if (v)
                     {
                         CtdcssSource src = uc_Main.Value as CtdcssSource;
-                        float        valueX = hzV* src.DisplayRate;
+                        float        valueX = item.Value* src.DisplayRate;
                         string str1 = src.Format==null?valueX.ToString():valueX.ToString(src.Format);
                         uc_Sub_first=str1;
                     }
