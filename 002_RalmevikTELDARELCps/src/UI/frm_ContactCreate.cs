@@ -102,6 +102,9 @@ namespace Ralmevik.TELDAREL.Cps.UI
             // frm_ContactCreate
             // 
             this.ClientSize = new System.Drawing.Size(1376, 1115);
+            this.Controls.Add(this.uc_ContactType);
+            this.Controls.Add(this.btn_OK);
+            this.Controls.Add(this.num_Count);
             this.Name = "frm_ContactCreate";
             this.ResumeLayout(false);
 
