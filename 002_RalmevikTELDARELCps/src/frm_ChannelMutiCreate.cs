@@ -248,10 +248,10 @@ namespace Ralmevik.TELDAREL.Cps
             }
             int startIndex = (int)num_StartIndex.Value;
             var txStart = num_TxFreq.Value * 1000000;
-            var txStep = num_TxStep.Value;
+            var txStep = cb_UseSame.Checked ? 0 : num_TxStep.Value;
 
             var rxStart = num_RxFreq.Value * 1000000;
-            var rxStep = num_RxStep.Value;
+            var rxStep = cb_UseSame.Checked ? 0 : num_RxStep.Value;
 
             if (_m == null)
             {
@@ -268,6 +268,10 @@ namespace Ralmevik.TELDAREL.Cps
                 for (int i = 0; i < count; i++)
                 {
                     int idx = startIndex + i;
+                    if (idx >= _m.ChannelList.Count)
+                    {
+                        throw new ArgumentOutOfRangeException("count");
+                    }
                     if (_m.ChannelList.FindAll(a => a.Available).Exists(a => a.Index == idx))
                     {
                         var msg = string.Format(App.Instance.ModuleService.I18N.GetString("ChannelModule.CreateMutiChannelsIndexExists"), idx);
@@ -478,10 +482,10 @@ namespace Ralmevik.TELDAREL.Cps
             var uc = cbb_HzRange.Value as LangchangeAbleText<uint[]>;
             num_TxFreq.ValueMin = uc != null ? uc.Value[0] : 0;
             num_TxFreq.ValueMax = uc != null ? uc.Value[1] : 0;
-            num_TxFreq.ValueText = uc.Text;
+            num_TxFreq.ValueText = uc != null ? uc.Text : "";
             num_RxFreq.ValueMin = uc != null ? uc.Value[0] : 0;
             num_RxFreq.ValueMax = uc != null ? uc.Value[1] : 0;
-            num_RxFreq.ValueText = uc.Text;
+            num_RxFreq.ValueText = uc != null ? uc.Text : "";
         }
 
         /// <summary>
