@@ -32,18 +32,21 @@ namespace Ralmevik.NetStream
             // within that time.
             while (!_isExited)
             {
-                Monitor.Enter(_lockObject);
+                object lockObject = _lockObject;
+                if (lockObject == null)
+                    break;
+                Monitor.Enter(lockObject);
                 // The lock is released before DoConnect runs, so a slow or hanging open never
                 // blocks EnQueue from other threads.
                 StreamBase stream = _queue.Count > 0 ? _queue.Dequeue() : null;
                 if (stream == null)
                 {
-                    Monitor.Exit(_lockObject);
+                    Monitor.Exit(lockObject);
                     _waitEvent.WaitOne(100);
                 }
                 else
                 {
-                    Monitor.Exit(_lockObject);
+                    Monitor.Exit(lockObject);
                     if(stream!=null)
                         stream.DoConnect();
                 }
