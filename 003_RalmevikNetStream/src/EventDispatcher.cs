@@ -279,9 +279,10 @@ namespace Ralmevik.NetStream
             public void Dispose()
             {
                 _isExited = true;
-                _lockObject = null;
-                _queue.Clear();
-                _queue = null;
+                lock (_lockObject)
+                {
+                    _queue.Clear();
+                }
                 try
                 {
                     _waitEvent.Set();
