@@ -157,7 +157,7 @@ namespace Ralmevik.NetStream
                         }
                         // isSetValue makes sure writeRadioError is set at most once until a caller
                         // clears it.
-                        if(!ReceivedataNoEncrpty && !isSetValue)
+                        if(!ReceivedataNoEncrpty && !isSetValue && (extractedData.Length >= targetBytes.Length || !extractedData.SequenceEqual(targetBytes.Take(extractedData.Length))))
                         {
                             writeRadioError = true;
                             isSetValue = true;
@@ -300,6 +300,8 @@ namespace Ralmevik.NetStream
             // sent.
             CompleteWritedata = false;
             ReceivedataNoEncrpty = false;
+            dataList.Clear();
+            extractedData = new byte[9];
             if (!serialPort.IsOpen)
                 return;
             try
