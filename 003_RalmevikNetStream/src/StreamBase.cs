@@ -46,6 +46,7 @@ namespace Ralmevik.NetStream
         private static bool _disposed=false;
         private object _stateLock=new object();
         private object _packageLock=new object();
+        private int _released=0;
 
 
         #endregion
@@ -143,9 +144,9 @@ namespace Ralmevik.NetStream
         {
             if (data.Length == 0) { return; }
             ReceivedBytesCount += data.Length;
-            // Once 1024 or more bytes are allocated, the buffer is cleared before appending. This
+            // When the new data would not fit, the buffer is cleared before appending. This
             // drops any partial packet already held.
-            if (_buffer.AllocatedSize >= 1024)
+            if (_buffer.AllocatedSize + length > _bufferSize)
             {
                 ResetBuffer();
             }
@@ -281,6 +282,11 @@ namespace Ralmevik.NetStream
             }
             _stateHandlers = null;
             _acceptPackageHandlers = null;
+
+            if (Interlocked.Exchange(ref _released, 1) == 1)
+            {
+                return;
+            }
          
             // The getter can create and start a new dispatcher if this one was already released to
             // zero.
