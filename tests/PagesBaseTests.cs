@@ -92,9 +92,13 @@ namespace Tests
         [Fact]
         public void PttPageShowsIdsAsHexDigitsAndKeepsAnEdit()
         {
+            // An ID with a hex letter, as a radio may hold, has no such digits: the page still
+            // opens and shows 0.
+            App.Instance.CurrentFile.Data.Get<ModuleDataPTTId>(0x13).PTT.PrivateIdTwo = 0xAB;
             var m = Open<PTTIdModule>("PTTModule", out var page);
             var id = Get<ucNumberPresentation>(page, "nTxt_PttId");
             Assert.Equal(Convert.ToString(m.Data.PTT.PrivateId, 16), id.Value.ToString());
+            Assert.Equal(0, Get<ucNumberPresentation>(page, "nTxt_PttIdTwo").Value);
 
             id.Value = 1234;
             Get<ucNumberPresentation>(page, "nTxt_PrecarrierTime").Value = 250;

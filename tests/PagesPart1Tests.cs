@@ -275,6 +275,17 @@ namespace Tests
             Assert.Equal(bands[1][0], freq.Value);
             freq.Value = bands[1][0] - 1;
             Assert.Equal(bands[0][1], freq.Value);
+
+            // An altitude typed in feet is kept when the unit goes back to metres, also after a
+            // switch that changed no digits.
+            var unit = Get<ComboBox>(page, "uc_altType");
+            var alt = Get<NumericUpDown>(page, "uc_altData");
+            unit.SelectedIndex = 1;
+            alt.Value = 0;
+            unit.SelectedIndex = 0;
+            alt.Value = 1000;
+            unit.SelectedIndex = 1;
+            Assert.Equal(304, alt.Value);
         }
     }
 }

@@ -69,6 +69,8 @@ namespace Tests
             {
                 var uc = Get<UcChannelDi>(f, "ucChannelDi1");
                 Get<ucTextPresentation>(uc, "txt_Name").Value = "Digital";
+                Get<ucCheck>(uc, "uc_Polite").ValueOn = false;
+                Get<ucCheck>(uc, "uc_LoneWork").ValueOn = true;
                 covered.AddRange(new[] { "btn_OK", "btn_Close" }.Where(n => uc.GetChildAtPoint(Get<Button>(uc, n).Location + new Size(20, 20)).Name != n));
                 Click(uc, "btn_OK");
             });
@@ -93,10 +95,13 @@ namespace Tests
             Click(page, "btn_Edit");
             Assert.False(closedByOk);
             Assert.Equal("Analog", lv.Items[4].SubItems[1].Text);
-            // Three at once, following the last channel and copying it.
+            // Three at once, following the last channel and copying it; with the same frequencies
+            // the step set before is not used.
             When("frm_ChannelMutiCreate", f =>
             {
                 Get<ucNumberPresentation>(f, "num_Count").Value = 3;
+                Get<ucNumberPresentation>(f, "num_TxStep").Value = 12.5m;
+                Get<CheckBox>(f, "cb_UseSame").Checked = true;
                 WhenMessage(DialogResult.OK);
                 Click(f, "btn_OK");
             });
@@ -112,6 +117,9 @@ namespace Tests
             Assert.Equal(new ushort[] { 0, 2, 3, 4, 5, 6, 7, 8 }, chs.Select(c => c.Index));
             Assert.Equal(new[] { "Channel 1", "Channel 3", "Channel 4", "Analog", "Digital", "CHL DMR7", "CHL DMR8", "CHL DMR9" }, chs.Select(c => c.Name));
             Assert.Equal(new byte[] { 1, 3, 3, 3, 3 }, chs.Skip(3).Select(c => c.Type));
+            Assert.Equal(1, chs[4].Polite);
+            Assert.All(chs.Skip(4), c => Assert.Equal(1, c.LoneWork));
+            Assert.Single(chs.Skip(5).Select(c => c.TxFreq).Distinct());
             Assert.Equal(new ushort[] { 0, 2, 3 }, data.Get<ModuleDataScanList>().List[0].Channels);
         }
 
