@@ -47,8 +47,8 @@ namespace Ralmevik.TELDAREL.Cps
         {
             InitializeComponent();
             i18N = App.Instance.ModuleService.I18N;
-            _bi = App.Instance.CurrentFile.Data.Get<ModuleDataBasicInfo>(1);
-            _m = App.Instance.CurrentFile.Data.Get<ModuleDataChannel>(7);
+            _bi = App.Instance.CurrentFile.Data.Get<ModuleDataBasicInfo>((byte)ModuleType.BasicInfo);
+            _m = App.Instance.CurrentFile.Data.Get<ModuleDataChannel>((byte)ModuleType.Channel);
             _channelInfo = channelInfo;
 
             txt_Name.Value = GetNamePrex();

@@ -27,7 +27,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
         public override void BindData(DataLayout data)
         {
             // Absent block leaves Data untouched and sends no change notice.
-            var mdi = data.Get<ModuleDataBasicInfo>(1);
+            var mdi = data.Get<ModuleDataBasicInfo>((byte)ModuleType.BasicInfo);
             if (mdi == null)
                 return;
             Data = mdi;

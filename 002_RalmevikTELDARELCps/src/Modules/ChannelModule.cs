@@ -27,7 +27,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
         public override void BindData(DataLayout data)
         {
             // If block 7 is missing, MData stays as before and no change is signalled.
-            var mdi = data.Get<ModuleDataChannel>(7);
+            var mdi = data.Get<ModuleDataChannel>((byte)ModuleType.Channel);
             if (mdi == null)
                 return;
             this.MData = mdi;

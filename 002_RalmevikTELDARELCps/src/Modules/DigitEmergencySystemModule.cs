@@ -20,7 +20,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
         public override void BindData(DataLayout data)
         {
             // A null block keeps the earlier Data and raises no change event.
-            var mdi = data.Get<ModuleDataDigitEmergencySystem>(12);
+            var mdi = data.Get<ModuleDataDigitEmergencySystem>((byte)ModuleType.DigitEmergencySys);
             if (mdi == null)
                 return;
             Data = mdi;

@@ -38,7 +38,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
         public override void BindData(DataLayout data)
         {
             // If block 0x13 is absent, Data keeps its prior value and listeners are not told.
-            var mdi = data.Get<ModuleDataPTTId>(0x13);
+            var mdi = data.Get<ModuleDataPTTId>((byte)ModuleType.PttId);
             if (mdi == null)
                 return;
             Data = mdi;

@@ -23,7 +23,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
         {
             // Slot 6 holds the scan list block; if it is absent Data is kept and DataObjectChanged
             // is not raised.
-            ModuleDataScanList d = data.Get<ModuleDataScanList>(6);
+            ModuleDataScanList d = data.Get<ModuleDataScanList>((byte)ModuleType.Scanlist);
             if (d == null)
                 return;
 

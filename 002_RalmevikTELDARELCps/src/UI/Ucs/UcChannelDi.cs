@@ -122,7 +122,7 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
         /// <param name="ci"></param>
         public void BindChannel(ChannelData ci, int index)
         {
-            ModuleDataBasicInfo biData = App.Instance.CurrentFile.Data.Get<ModuleDataBasicInfo>((byte)1);
+            ModuleDataBasicInfo biData = App.Instance.CurrentFile.Data.Get<ModuleDataBasicInfo>((byte)ModuleType.BasicInfo);
             _ci = ci;
             // With mixed reception off, the analog fields on the channel are forced back to their
             // defaults here, before any control is filled. The channel is changed even if the user
@@ -158,7 +158,7 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
                 ci.AnalogRxCtdcsType = 1;
                 ci.AnalogRxCtdcs = 1;
             }
-            ModuleDataChannel chData = App.Instance.CurrentFile.Data.Get<ModuleDataChannel>((byte)7);
+            ModuleDataChannel chData = App.Instance.CurrentFile.Data.Get<ModuleDataChannel>((byte)ModuleType.Channel);
             // The name limit comes from the channel module, and the help text below derives its
             // numbers from it.
             txt_Name.ValueMaxLen = chData.CHAN_NAME_LEN;
@@ -469,7 +469,7 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
             {
                 return;
             }
-            _scanlistData = cpsFile.Data.Get<ModuleDataScanList>((byte)6);
+            _scanlistData = cpsFile.Data.Get<ModuleDataScanList>((byte)ModuleType.Scanlist);
             if (_scanlistData == null)
             {
                 return;
@@ -602,7 +602,7 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
             {
                 return;
             }
-            var emergencyData = App.Instance.CurrentFile.Data.Get<ModuleDataDigitEmergencySystem>((byte)12);
+            var emergencyData = App.Instance.CurrentFile.Data.Get<ModuleDataDigitEmergencySystem>((byte)ModuleType.DigitEmergencySys);
             if (emergencyData == null)
             {
                 return;
@@ -839,7 +839,7 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
             {
                 return true;
             }
-            var emergencyData = App.Instance.CurrentFile.Data.Get<ModuleDataDigitEmergencySystem>((byte)12);
+            var emergencyData = App.Instance.CurrentFile.Data.Get<ModuleDataDigitEmergencySystem>((byte)ModuleType.DigitEmergencySys);
             if (emergencyData == null)
             {
                 return true;
@@ -1317,7 +1317,7 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
             // with ranges [400,470] and [136,174], 300 becomes 136. With no ranges it becomes 0.
             bool isFreqRangeOk = false;
             decimal minRange = 0.0M;
-            ModuleDataBasicInfo bInfo = App.Instance.CurrentFile.Data.Get<ModuleDataBasicInfo>((byte)1);
+            ModuleDataBasicInfo bInfo = App.Instance.CurrentFile.Data.Get<ModuleDataBasicInfo>((byte)ModuleType.BasicInfo);
             if (App.Instance.CurrentFile.Data.Bi.FreqValueRange.Count > 0)
             {
                 foreach (var item in bInfo.FreqValueRange)

@@ -46,7 +46,7 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
         public void BindVFOs(VFOInfo vi)
         {
             var file_data = App.Instance.CurrentFile.Data;
-            file_data.Get<ModuleDataBasicInfo>((byte) 1);
+            file_data.Get<ModuleDataBasicInfo>((byte)ModuleType.BasicInfo);
             // The PTT ID selector is shown only when header module entry 10 is enabled.
             ucCoPttId.Visible = App.Instance.CurrentFile.Data.Header.ModulesInfo[10].Enable;
 
@@ -183,7 +183,7 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
             // Without a current file or a scan list module, the list is left as it was.
             if (cps == null)
                 return;
-            _scanlistData = cps.Data.Get<ModuleDataScanList>((byte) 6);
+            _scanlistData = cps.Data.Get<ModuleDataScanList>((byte)ModuleType.Scanlist);
             if (_scanlistData == null)
                 return;
             var items = _scanlistData.List.Select(a => (object) a).ToList();
@@ -423,7 +423,7 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
             if (cps == null)
                 return;
             var digemergencysysdata =
-                cps.Data.Get<ModuleDataDigitEmergencySystem>((byte) 12);
+                cps.Data.Get<ModuleDataDigitEmergencySystem>((byte)ModuleType.DigitEmergencySys);
             if (digemergencysysdata == null)
                 return;
             // Only systems with AnaOrDig == 1 are offered, after a "none" entry with Index 0.

@@ -44,10 +44,10 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
         /// </summary>
         public void BindVFOs(VFOInfo vi)
         {
-            var data1 = App.Instance.CurrentFile.Data.Get<ModuleDataBasicInfo>(1);
+            var data1 = App.Instance.CurrentFile.Data.Get<ModuleDataBasicInfo>((byte)ModuleType.BasicInfo);
             _vi = vi;
 
-            var data2 = App.Instance.CurrentFile.Data.Get<ModuleDataChannel>(7);
+            var data2 = App.Instance.CurrentFile.Data.Get<ModuleDataChannel>((byte)ModuleType.Channel);
 
             BindScanlist();
             BindContacts();
@@ -179,7 +179,7 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
         {
             var cpsFile = App.Instance.CurrentFile;
             if (cpsFile == null) return;
-            this._scanlistData = cpsFile.Data.Get<ModuleDataScanList>(6);
+            this._scanlistData = cpsFile.Data.Get<ModuleDataScanList>((byte)ModuleType.Scanlist);
             if (this._scanlistData == null) return;
             IEnumerable<ScanListInfo> scanlist = this._scanlistData.List;
             List<object> scanlistToShow =
@@ -261,7 +261,7 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
             var cpsFile = App.Instance.CurrentFile;
             if (cpsFile == null)
                 return;
-            ModuleDataDigitEmergencySystem data1 = cpsFile.Data.Get<ModuleDataDigitEmergencySystem>(12);
+            ModuleDataDigitEmergencySystem data1 = cpsFile.Data.Get<ModuleDataDigitEmergencySystem>((byte)ModuleType.DigitEmergencySys);
             if (data1 == null)
                 return;
             IEnumerable<DigitEmergencySystemInfo> list = data1.SystemInfoList.Where(
