@@ -74,7 +74,7 @@ namespace Ralmevik.TELDAREL.Cps.Data
             List<ToneType> ToneTypelist = new List<ToneType>();
             int lftTypeCnt;
             // Always reads four entries, so lftTypeCnt is 0 and nothing is skipped.
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < TYPE_LIST_COUNT; i++)
             {
                 ToneType tt = new ToneType();
                 tt.DecodeqType = r.ReadByte();
@@ -83,7 +83,7 @@ namespace Ralmevik.TELDAREL.Cps.Data
                 ToneTypelist.Add(tt);
             }
 
-            lftTypeCnt = 4 - ToneTypelist.Count;
+            lftTypeCnt = TYPE_LIST_COUNT - ToneTypelist.Count;
             r.ReadBytes(lftTypeCnt * 3);
             DoubleToneInfo.ToneTypeList = ToneTypelist;
         }
@@ -139,7 +139,7 @@ namespace Ralmevik.TELDAREL.Cps.Data
                 w.Write(DoubleToneInfo.ToneTypeList[i].ToneReply);
             }
 
-            lftToneType = 4 - DoubleToneInfo.ToneTypeList.Count;
+            lftToneType = TYPE_LIST_COUNT - DoubleToneInfo.ToneTypeList.Count;
             if (lftToneType > 0)
             {
                 byte[] Types = new byte[lftToneType * 3];

@@ -141,9 +141,9 @@ namespace Ralmevik.TELDAREL.Cps.Modules
                         }
                         for (int j = 0; j < 8; j++)
                         {
-                            int r = item.Content.Length - j * 8;
-                            item.EnContent[j] = item.Content.Length > j * 8
-                                ? uint.Parse(item.Content.Substring(j * 8, r > 8 ? 8 : r), System.Globalization.NumberStyles.HexNumber)
+                            int r = item.Content.Length - j * UNITVALUELEN;
+                            item.EnContent[j] = item.Content.Length > j * UNITVALUELEN
+                                ? uint.Parse(item.Content.Substring(j * UNITVALUELEN, r > UNITVALUELEN ? UNITVALUELEN : r), System.Globalization.NumberStyles.HexNumber)
                                 : 0;
                         }
                     }
@@ -168,9 +168,9 @@ namespace Ralmevik.TELDAREL.Cps.Modules
                 // EnContent[1]=0x89 and the other six 0.
                 for (int j = 0; j < 8; j++)
                 {
-                    int r = item.Content.Length - j * 8;
-                    item.EnContent[j] = item.Content.Length > j * 8
-                        ? uint.Parse(item.Content.Substring(j * 8, r > 8 ? 8 : r), System.Globalization.NumberStyles.HexNumber)
+                    int r = item.Content.Length - j * UNITVALUELEN;
+                    item.EnContent[j] = item.Content.Length > j * UNITVALUELEN
+                        ? uint.Parse(item.Content.Substring(j * UNITVALUELEN, r > UNITVALUELEN ? UNITVALUELEN : r), System.Globalization.NumberStyles.HexNumber)
                         : 0;
                 }
             });
@@ -233,7 +233,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
                                 // A key shorter than one 8-character unit is parsed whole into
                                 // word 0, and words 1 to 7 are zeroed: "ABC" gives
                                 // EnContent[0]=0xABC.
-                                if (t.BetterContent.Length < 8)//字符串不足一个单元
+                                if (t.BetterContent.Length < UNITVALUELEN)//字符串不足一个单元
                                 {
                                     item2.EnContent[0] = uint.Parse(t.BetterContent, System.Globalization.NumberStyles.HexNumber);
                                     if (j != 0)
@@ -243,9 +243,9 @@ namespace Ralmevik.TELDAREL.Cps.Modules
                                 }
                                 else
                                 {
-                                    int r = t.BetterContent.Length - j * 8;
-                                    item2.EnContent[j] = t.BetterContent.Length > j * 8
-                                        ? uint.Parse(t.BetterContent.Substring(j * 8, r > 8 ? 8 : r), System.Globalization.NumberStyles.HexNumber)
+                                    int r = t.BetterContent.Length - j * UNITVALUELEN;
+                                    item2.EnContent[j] = t.BetterContent.Length > j * UNITVALUELEN
+                                        ? uint.Parse(t.BetterContent.Substring(j * UNITVALUELEN, r > UNITVALUELEN ? UNITVALUELEN : r), System.Globalization.NumberStyles.HexNumber)
                                         : 0;
                                 }
                             }

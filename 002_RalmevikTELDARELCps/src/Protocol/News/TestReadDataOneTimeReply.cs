@@ -7,7 +7,7 @@ namespace Ralmevik.TELDAREL.Cps.Protocol.News
         /// <summary>
         /// Fixed header passed to the base for every instance.
         /// </summary>
-        public static byte[] HeaderBytes = new byte[] { 0xAA, 0x08, 1, 1, 0, 0 };
+        public static byte[] HeaderBytes = new byte[] { Head, 0x08, 1, 1, 0, 0 };
 
         public override ushort Cmd => 0X8101;
 
