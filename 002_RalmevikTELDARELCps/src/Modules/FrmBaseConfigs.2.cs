@@ -154,9 +154,8 @@ namespace Ralmevik.TELDAREL.Cps.Modules
             uc_LoneWorkRemindTime.Value = baseConfig.LoneWorkRemindTime * 1M;
             uc_RelayActiveTone.SetDDLValue(a => (a as RelayActiveTone)?.Value == baseConfig.RelayActiveTone);
             uc_WhistleAlarm.IndexValue = baseConfig.WhistleAlarm;
-            // The byte is cast through int and multiplied by 5, reversing the division applied
-            // on save.
-            uc_MenuResetTime.Value = (decimal)(int)baseConfig.Menu_reset_timer * 5;
+            // Multiplied by 5, reversing the division applied on save.
+            uc_MenuResetTime.Value = baseConfig.Menu_reset_timer * 5M;
             uc_RadioIdSelect.SetDDLValue(a => (a as LangchangeAbleText<byte>)?.Value == baseConfig.IdListIndex);
             uc_GPSTimeZoneNo.SetDDLValue(a => (a as LangchangeAbleText<byte>)?.Value == baseConfig.timeZoneNo);
 
