@@ -20,13 +20,13 @@ namespace Ralmevik.TELDAREL.Cps.Data {
         internal ModuleDataShortMessage Msg { get; private set; }
         internal ModuleDataPushToCall Pt { get; private set; }
         internal ModuleDataGPS Gps { get; private set; }
-        internal ModuleDataBridgeAdapter Briada { get; private set; }
+        internal ModuleDataBridgeAdapter BridgeAdapter { get; private set; }
         internal ModuleDataMenu Menu { get; private set; }
         internal ModuleDataRoaming Roaming { get; private set; }
         internal ModuleDataScanList Sl { get; private set; }
         internal ModuleDataKF Kf { get; private set; }
         internal ModuleDataDTMF Dtmf { get; private set; }
-        internal ModuleDataDigitEmergencySystem Dtmfsys { get; private set; }
+        internal ModuleDataDigitEmergencySystem EmergencySys { get; private set; }
         internal ModuleDataDMRSetting Dmr { get; private set; }
         internal ModuleDataVFO VFO { get; set; }
         internal ModuleDataPTTId PTTId { get; set; }
@@ -125,7 +125,7 @@ namespace Ralmevik.TELDAREL.Cps.Data {
                                 Dtmf = (ModuleDataDTMF) md;
                                 break;
                             case 0x0c:
-                                Dtmfsys = (ModuleDataDigitEmergencySystem) md;
+                                EmergencySys = (ModuleDataDigitEmergencySystem) md;
                                 break;
                             case 0x0d:
                                 Dmr = (ModuleDataDMRSetting) md;

@@ -708,7 +708,7 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
                     }).ToList();
 
                     //回呼信道  （紧急系统回呼类型为信道） 选中信道会自动修改回呼信道到对应的信道（群呼信道）
-                    App.Instance.CurrentFile.Data.Dtmfsys.SystemInfoList.ForEach(sys =>
+                    App.Instance.CurrentFile.Data.EmergencySys.SystemInfoList.ForEach(sys =>
                     {
                         if (sys.AnaOrDig == 1)
                         {
