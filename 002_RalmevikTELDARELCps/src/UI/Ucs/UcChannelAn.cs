@@ -672,9 +672,8 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
         private void txt_Name_OnTextBoxTextChanged(object sender, EventArgs e)
         {
 			var nameIn = txt_Name.Value;
-            var ddsss = App.Instance.CurrentFile.Data.Ch.ChannelList.Exists(a => a.Available && a.Name.Trim() == nameIn.Trim());
-			var dd = App.Instance.CurrentFile.Data.Ch.ChannelList.Find(a => a.Available && a.Name.Trim() == nameIn.Trim());
-			if(dd!= null && dd.Index != _ci.Index)
+			var sameName = App.Instance.CurrentFile.Data.Ch.ChannelList.Find(a => a.Available && a.Name.Trim() == nameIn.Trim());
+			if(sameName!= null && sameName.Index != _ci.Index)
             {
                 txt_Name.Value = "";
 				txt_Name.Value = "Channel " + (_ci.Index+1).ToString();
