@@ -42,8 +42,8 @@ namespace Ralmevik.TELDAREL.Cps
         private void Init()
         {
             // A missing folder leaves Langs empty.
-            if (!Directory.Exists(LangDir2)) return;
-            Directory.GetFiles(LangDir2, "*.lang").ToList()
+            if (!Directory.Exists(LangDir)) return;
+            Directory.GetFiles(LangDir, "*.lang").ToList()
                 .ForEach((a) =>
                 {
                     // Malformed JSON throws out of the constructor; a file that deserializes to
@@ -86,7 +86,7 @@ namespace Ralmevik.TELDAREL.Cps
 
         private void LoadLang(string lang)
         {
-            var langDefFile = Path.Combine(LangDir2, lang + Ext);
+            var langDefFile = Path.Combine(LangDir, lang + Ext);
             if (!File.Exists(langDefFile))
             {
                 return;
@@ -112,13 +112,13 @@ namespace Ralmevik.TELDAREL.Cps
 
             lang.Sort();
             var json = JsonConvert.SerializeObject(lang);
-            var langDefFile = Path.Combine(LangDir2, name + Ext);
+            var langDefFile = Path.Combine(LangDir, name + Ext);
             File.WriteAllText(langDefFile, json);
 
             return;
         }
 
-        static string LangDir2 = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "I18N");
+        static string LangDir = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "I18N");
     }
 
     [System.Serializable]
