@@ -40,7 +40,7 @@ namespace Ralmevik.TELDAREL.Cps
             var task = new PipeLineCpsDataWriteTask(password, (ushort)Settings.CpsDataStructVersion, data);
             task.Finished += (s, e) =>
             {
-                Settings.Success = e.Succes && !_pipeLine.GetwrriteError1();
+                Settings.Success = e.Succes && !_pipeLine.GetWriteRadioError();
                 Settings.Compe = true;
             };
             this.RunTask(portName, task);

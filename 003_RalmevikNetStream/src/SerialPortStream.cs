@@ -63,7 +63,7 @@ namespace Ralmevik.NetStream
             get { return serialPort.IsOpen; }
         }
 
-        public bool WriteRadio()
+        public bool GetWriteRadioError()
         {
             return writeRadioError;
         }
@@ -161,7 +161,6 @@ namespace Ralmevik.NetStream
                         {
                             writeRadioError = true;
                             isSetValue = true;
-                            WriteRadio();
                         }
                        
                     }

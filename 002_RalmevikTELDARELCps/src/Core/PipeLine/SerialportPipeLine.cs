@@ -50,9 +50,9 @@ namespace Ralmevik.TELDAREL.Cps.Core.PipeLine
         /// 获取写校验标志
         /// </summary>
         /// <returns></returns>
-        public bool GetwrriteError1()
+        public bool GetWriteRadioError()
         {
-           return _netStream.WriteRadio();
+           return _netStream.GetWriteRadioError();
         }
         /// <summary>
         /// 获取写校验标志
