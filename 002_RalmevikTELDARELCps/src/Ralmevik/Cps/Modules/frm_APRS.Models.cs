@@ -275,7 +275,8 @@ namespace Ralmevik.Cps.Modules
             }
         }
 
-        /* An earlier CTCSSInfo, left out of the build: frm_APRS.5.cs and frm_APRS.6.cs hold the fuller one.
+        /* An earlier CTCSSInfo, left out of the build: frm_APRS.ToneTables.cs and
+           frm_APRS.ToneAndStationModels.cs hold the fuller one.
         /// <summary>
         /// One item type backs several lists: None, CTCSSValues, CDCSSValues and CDCSSInverse. Lv
         /// is numbered per list, so Lv 1 means a different code in each one. The selected transmit

@@ -17,7 +17,7 @@ namespace Ralmevik.Cps.Modules {
 
         private partial class CTCSSInfo {
             /// <summary>
-            /// The tone lists, filled by the static constructor in frm_APRS.5.cs.
+            /// The tone lists, filled by the static constructor in frm_APRS.ToneTables.cs.
             /// </summary>
             public static List<CTCSSInfo> None, CTCSSValues, CDCSSValues, CDCSSInverse;
 
