@@ -55,11 +55,13 @@ namespace Tests
             Assert.Equal(0, funcs[0]);
             data.Ch.ChannelList.First(c => c.Available && c.Index == 0).Available = false;
             data.Bc.BC.Password = "1234";
+            data.Get<ModuleDataVFO>().VFOInfoList[0].VFOName = "上边";
 
             var saved = new DataLayout(data.W(true));
             Assert.Equal(new ushort[] { 1, 2, 3 }, saved.Ch.ChannelList.Where(c => c.Available).Select(c => c.Index));
             Assert.Equal("Channel 4", saved.Ch.ChannelList[3].Name);
             Assert.Equal("1234", saved.Bc.BC.Password);
+            Assert.Equal("上边", saved.Get<ModuleDataVFO>().VFOInfoList[0].VFOName);
 
             // The same file with function 0 renamed to 9: reading puts a function 0 in front.
             var funcOffset = data.Header.RadioFuncDefOffset + 4;
@@ -67,6 +69,32 @@ namespace Tests
             saved = new DataLayout(new DataLayout(bytes).W(true));
             Assert.Equal(new byte[] { 0, 9 }.Concat(funcs.Skip(1)), saved.Header.RadioFuncDefs.Funcs.Select(f => f.Func));
             Assert.Equal(funcs.Count + 1, saved.Header.RadioFuncDefs.FuncValidCnt);
+        }
+
+        /// <summary>
+        /// Channel tables as a radio may hold them: an empty record among the used ones, or no
+        /// used channel at all. Both read and save whole.
+        /// </summary>
+        [Fact]
+        public void ChannelTableWithAnEmptyRecordOrNoChannelsSavesWhole()
+        {
+            var bytes = File.ReadAllBytes(ShippedFile);
+            var data = new DataLayout(bytes);
+            int table = data.Header.HeaderLength + data.Ch.DMI.DataOffset;
+            // Three used channels: the first record holds index 1, the second one is empty.
+            BitConverter.GetBytes((ushort)3).CopyTo(bytes, table);
+            BitConverter.GetBytes((ushort)1).CopyTo(bytes, table + 4);
+            BitConverter.GetBytes((ushort)65535).CopyTo(bytes, table + 4 + data.Ch.SIZE_OF_CHANNEL_INFORMATION);
+            var used = new DataLayout(new DataLayout(bytes).W(true)).Ch.ChannelList.Where(c => c.Available);
+            Assert.Equal(new ushort[] { 1, 2, 3 }, used.Select(c => c.Index));
+            Assert.Equal(new[] { "Channel 1", "Channel 3", "Channel 4" }, used.Select(c => c.Name));
+
+            // Every channel deleted: the file saves, and a channel added after reopening it keeps
+            // its name.
+            data.Ch.ChannelList.ForEach(c => c.Available = false);
+            var back = new DataLayout(data.W(true));
+            back.Ch.CreateNew(1, "Alpha");
+            Assert.Equal("Alpha", new DataLayout(back.W(true)).Ch.ChannelList.Single(c => c.Available).Name);
         }
 
         private static DataLayoutModuleInfo Dmi(byte index, string code, params byte[] param)

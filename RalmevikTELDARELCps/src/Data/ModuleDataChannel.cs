@@ -113,13 +113,15 @@ namespace Ralmevik.TELDAREL.Cps.Data
             int num = 0;
             int readtime = 0;
             List<int> indexs = new List<int>();
-            // With a zero count nothing more is read, so TempData and TempData2 stay null and
-            // OriginalNum is not set.
+            // With a zero count no record is parsed: the whole record space and name space are
+            // kept as they are, and OriginalNum stays 0.
             if (this.AvailableChannelNum <= 0)
             {
+                TempData = r.ReadBytes(MAX_CHANNEL_NUM * SIZE_OF_CHANNEL_INFORMATION);
+                TempData2 = r.ReadBytes(MAX_CHANNEL_NUM * SIZE_OF_CHANNEL_NAME);
                 return;
             }
-            for (int i = 0; i < (int)this.AvailableChannelNum; i++)
+            for (int i = 0; i < (int)MAX_CHANNEL_NUM; i++)
             {
                 ChannelData channelData = new ChannelData();
                 channelData.Index = r.ReadUInt16();
@@ -187,10 +189,11 @@ namespace Ralmevik.TELDAREL.Cps.Data
                 Console.WriteLine("devuser code2:" + channelData.AnalogTxCtdcs.ToString());
                 if (channelData.Index == 65535)
                 {
-                    // An empty record is stored at its read position i rather than at an index. It
-                    // still appears in indexs, so the name read for that position can be skipped
-                    // later.
-                    this.ChannelList[i] = channelData;
+                    // An empty record is stored at its read position i rather than at an index,
+                    // unless a used channel read earlier already holds that slot. It still appears
+                    // in indexs, so the name read for that position can be skipped later.
+                    if (!this.ChannelList[i].Available)
+                        this.ChannelList[i] = channelData;
                     indexs.Add(65535);
                 }
                 else
@@ -212,10 +215,10 @@ namespace Ralmevik.TELDAREL.Cps.Data
             // Example: with 100 slots and 30 records read, 70 slots of raw bytes are read as-is
             // into TempData.
             int readtime2 = MAX_CHANNEL_NUM - readtime;
-            this.OriginalNum = this.AvailableChannelNum;
+            this.OriginalNum = readtime;
             TempData = r.ReadBytes(readtime2 * SIZE_OF_CHANNEL_INFORMATION);
             // read name
-            for (int i = 0; i < AvailableChannelNum; i++)
+            for (int i = 0; i < readtime; i++)
             {
                 string chsName = r.ReadStringGBK(SIZE_OF_CHANNEL_NAME, true);
                 if (indexs[i] != 65535)
@@ -395,16 +398,20 @@ namespace Ralmevik.TELDAREL.Cps.Data
             return ChannelList.Exists(a => a.Index == idx);
         }
         /// <summary>
-        /// Uses the highest available index plus one. It is not checked against MAX_CHANNEL_NUM, so
-        /// if the last slot is in use the assignment goes past the list.
+        /// Uses the highest available index plus one, or 0 when no channel is in use. Returns null
+        /// when the last slot is in use.
         /// </summary>
         public ChannelData CreateByClone(ChannelData ci)
         {
             List<ChannelData> usedChList = ChannelList.FindAll(a => a.Available);
 
-            int idx = (this.ChannelList.Count == 0) ? 0 : ((from a in this.ChannelList
+            int idx = (usedChList.Count == 0) ? 0 : ((from a in this.ChannelList
                                                              where a.Available
                                                              select a.Index).Max<ushort>() + 1);
+            if (idx >= this.ChannelList.Count)
+            {
+                return null;
+            }
             ChannelData channelData = ci.DeepClone();
             channelData.Index = (ushort)idx;
             // Appends the new index to the clone's name so it differs from the source.
@@ -414,7 +421,7 @@ namespace Ralmevik.TELDAREL.Cps.Data
         }
         /// <summary>
         /// Rebuilds all MAX_CHANNEL_NUM placeholders, then puts back whatever entry had Index 0. If
-        /// there was none, slot 0 becomes null.
+        /// there was none, slot 0 keeps its new placeholder.
         /// </summary>
         public void Clear()
         {
@@ -426,7 +433,7 @@ namespace Ralmevik.TELDAREL.Cps.Data
                 channelData.Index = 65535;
                 this.ChannelList.Add(channelData);
             }
-            this.ChannelList[0] = ch0;
+            this.ChannelList[0] = ch0 ?? this.ChannelList[0];
         }
     }
 }

@@ -116,7 +116,7 @@ namespace Ralmevik.TELDAREL.Cps.Data
             // SIZE_OF_VFO_NAME bytes.
             foreach (var ci in this.VFOInfoList)
             {
-                ci.VFOName = BinaryStreamEx.ReadASCIIStringEx(r, this.SIZE_OF_VFO_NAME, true);
+                ci.VFOName = BinaryStreamEx.ReadStringGBK(r, this.SIZE_OF_VFO_NAME, true);
             }
         }
 
@@ -182,8 +182,7 @@ namespace Ralmevik.TELDAREL.Cps.Data
             }
             foreach (var ci in VFOInfoList)
             {
-                // Names are written as GBK with a length cap but read back as ASCII, so non-ASCII
-                // names do not round-trip byte for byte.
+                // Names are written as GBK with a length cap, as R reads them.
                 BinaryStreamEx.WriteStringGBKWithMaxLength(w, ci.VFOName, SIZE_OF_VFO_NAME);
             }
         }
