@@ -146,11 +146,14 @@ namespace Tests
                 }
             }
             Get<DataGridView>(page, "dataGridView1").Rows[0].Cells["uc_ssid"].Value = "-1";
+            // An address with SSID 0 is kept too.
+            Get<DataGridView>(page, "dataGridView1").Rows[1].Cells["uc_callSign"].Value = "WIDE";
             m.CollectValues();
 
             var aprs = Saved().Get<Ralmevik.Cps.Data.ModuleDataAPRS>().APRSData;
             Assert.Equal("BG7XYZ", aprs.sourceCallID);
             Assert.Equal(new[] { "BG7ABC", "BG7ABC" }, new[] { aprs.AnaAddress[0].callSign, aprs.CallSignList[0].callSign });
+            Assert.Equal(new[] { "WIDE", "0" }, new[] { aprs.AnaAddress[1].callSign, aprs.AnaAddress[1].ssid });
         }
 
         [Fact]
@@ -233,11 +236,14 @@ namespace Tests
             Assert.Equal(new uint[] { 0x01234567, 0x89, 0, 0, 0, 0, 0, 0 }, key.EnContent);
             Assert.Equal(1, m.Data.EncryptInfo.EncryptAlgID);
 
-            // A masked key is left as stored.
+            // A masked key is left as stored, and so is an emptied enhanced key.
             ((EncrpytGridViewDTO)grid.Rows[1].DataBoundItem).Content = "**********";
+            ((EncrpytGridViewDTO)grid.Rows[0].DataBoundItem).BetterContent = "";
             string stored = m.Data.EncryptInfo.EncList[1].Content;
             m.CollectValues();
             Assert.Equal(stored, m.Data.EncryptInfo.EncList[1].Content);
+            Assert.Equal("0123456789", key.Content);
+            Assert.Equal(0x01234567u, key.EnContent[0]);
         }
 
         [Fact]
@@ -259,6 +265,11 @@ namespace Tests
             Assert.Equal(rx.Value + 0.6m, tx.Value);
             Get<ucComboBoxPresentation>(page, "uc_cbbOffsetDirA").ValueIndex = 2;
             Assert.Equal(rx.Value - 0.6m, tx.Value);
+
+            // A Tx typed apart from Rx and the offset stays through a language change.
+            tx.Value = rx.Value;
+            ((FrmVFOModule)page).ChangeLanguage(App.Instance.ModuleService.I18N);
+            Assert.Equal(rx.Value, tx.Value);
         }
 
         [Fact]

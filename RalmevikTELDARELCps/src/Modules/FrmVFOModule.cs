@@ -44,9 +44,8 @@ namespace Ralmevik.TELDAREL.Cps.Modules
 			: base(m)
 		{
 			_m = m;
-			// Set only around the first bind. While it is true, the offset handlers leave Tx
-			// alone, so values loaded from the data are not overwritten by Rx plus or minus the
-			// offset.
+			// Set around each bind. While it is true, the offset handlers leave Tx alone, so
+			// values loaded from the data are not overwritten by Rx plus or minus the offset.
 			isBind = true;
 			InitializeComponent();
 			Init();
@@ -56,7 +55,9 @@ namespace Ralmevik.TELDAREL.Cps.Modules
 
 			EventHandler dataChanged = (s, e) =>
 			{
+				isBind = true;
 				BindUi();
+				isBind = false;
 			};
 			App.Instance.DataChangeToUI += dataChanged;
 			this.Disposed += (s, e) => App.Instance.DataChangeToUI -= dataChanged;
@@ -207,10 +208,9 @@ namespace Ralmevik.TELDAREL.Cps.Modules
 			_panel1_Rxstr = _ucAn1.uc_RxCtcssCdcss_First;
 			if (_panel1_Txstr == "" && _panel1_Rxstr == "")
 			{
-				return;
+				// Neither side has a tone: nothing to show on this panel.
 			}
-
-			if (_panel1_Txstr == "")
+			else if (_panel1_Txstr == "")
 			{
 				_ucAn1.ucRxCtcssShow(_panel1_Rxstr);
 			}
@@ -293,7 +293,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
 
 			// Only the sub-control for the selected mode writes its values back; the other one's
 			// edits for this VFO are not collected.
-			switch (val.Value)
+			switch (data.VFOInfoList[0].Type)
 			{
 				case (int)VFOModule.ScanModeEnum.Analog:
 					_ucAn1.BindValues();
@@ -305,7 +305,7 @@ namespace Ralmevik.TELDAREL.Cps.Modules
 					break;
 			}
 
-			switch (val1.Value)
+			switch (data.VFOInfoList[1].Type)
 			{
 				case (int)VFOModule.ScanModeEnum.Analog:
 					_ucAn2.BindValues();
@@ -397,8 +397,10 @@ namespace Ralmevik.TELDAREL.Cps.Modules
 			uc_PowerB_Select.ValueTitle = lang.GetString(uc_PowerB_Select.ValueTitleLangToken);
 			// Rebuilds the step lists from the current Tx and Rx; in the constructor all four
 			// boxes still hold 0, so the list without 8.33K is always the one used there.
+			isBind = true;
 			Init();
 			BindUi();
+			isBind = false;
 		}
 		#endregion
 

@@ -224,7 +224,9 @@ namespace Ralmevik.TELDAREL.Cps.Modules
                 {
                     try
                     {
-                        if (!t.BetterContent.Contains('*'))
+                        // Only hex text replaces the key. Empty or other text leaves the stored
+                        // key and its shown state as they were; the '*' mask hides it.
+                        if (t.BetterContent.Length > 0 && t.BetterContent.All(Uri.IsHexDigit))
                         {
                             item2.IsShow = true;
                             item2.Content = t.BetterContent;
@@ -250,15 +252,15 @@ namespace Ralmevik.TELDAREL.Cps.Modules
                                 }
                             }
                         }
-                        else
+                        else if (t.BetterContent.Contains('*'))
                         {
                             item2.IsShow = false;
                         }
                     }
                     catch (Exception)
                     {
-                        // If parsing fails on non-hex text, Content has already been replaced and
-                        // EnContent may be partly updated; the key is still shown.
+                        // Hex text checked above parses, so this is not reached by an entry in
+                        // the grid; the key would be left shown.
                         item2.IsShow = true;
                     }
                 }

@@ -180,13 +180,14 @@ namespace Ralmevik.Cps.Data {
             for (int i = 0; i < 8; i++)
             {
                 Byte num = 0;
-                // A slot is written only when its SSID is not "0" and its call sign is non-empty.
-                // Written slots are packed to the front, so their positions can shift from the
-                // ones R produced.
-                if (APRSData.AnaAddress[i].ssid != "0" && APRSData.AnaAddress[i].callSign != null && APRSData.AnaAddress[i].callSign.Length > 0) {
-                    // Substring(1) drops the leading "-" from strings such as "-7" to get the
-                    // number; the SSID must have that form here or the parse throws.
-                    num = (byte)int.Parse(APRSData.AnaAddress[i].ssid.Substring(1));
+                // A slot is written only when its call sign is non-empty. Written slots are packed
+                // to the front, so their positions can shift from the ones R produced.
+                if (APRSData.AnaAddress[i].callSign != null && APRSData.AnaAddress[i].callSign.Length > 0) {
+                    // SSID "0" stays 0; Substring(1) drops the leading "-" from strings such as
+                    // "-7" to get the number, so any other SSID must have that form or the parse
+                    // throws.
+                    if (APRSData.AnaAddress[i].ssid != "0")
+                        num = (byte)int.Parse(APRSData.AnaAddress[i].ssid.Substring(1));
                     w.Write(num);
                     w.WriteStringGBKWithMaxLength(APRSData.AnaAddress[i].callSign, 6);
                     count++;
