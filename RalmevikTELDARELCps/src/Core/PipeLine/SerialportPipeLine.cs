@@ -142,35 +142,48 @@ namespace Ralmevik.TELDAREL.Cps.Core.PipeLine
         /// <param name="task"></param>
         public void Enqueue(UeRoundTrip task)
         {
-            _tripQueue.Enqueue(task);
+            lock (_tripQueue)
+            {
+                _tripQueue.Enqueue(task);
+            }
         }
 
+        /// <summary>
+        /// Trips are queued from the reply thread as well as the send loop, so every use of the
+        /// two queues holds the lock on _tripQueue.
+        /// </summary>
         public void AppendTrip(UeRoundTrip trip, bool firstPrority)
         {
-            if (firstPrority)
+            lock (_tripQueue)
             {
-                _tripQueue0.Enqueue(trip);
-            }
-            else
-            {
-                _tripQueue.Enqueue(trip);
+                if (firstPrority)
+                {
+                    _tripQueue0.Enqueue(trip);
+                }
+                else
+                {
+                    _tripQueue.Enqueue(trip);
+                }
             }
         }
         
 
         private UeRoundTrip Dequeue()
         {
-            if (_tripQueue0.Count > 0)
+            lock (_tripQueue)
             {
-                return _tripQueue0.Dequeue();
-            }
-            else if (_tripQueue.Count > 0)
-            {
-                return _tripQueue.Dequeue();
-            }
-            else
-            {
-                return null;
+                if (_tripQueue0.Count > 0)
+                {
+                    return _tripQueue0.Dequeue();
+                }
+                else if (_tripQueue.Count > 0)
+                {
+                    return _tripQueue.Dequeue();
+                }
+                else
+                {
+                    return null;
+                }
             }
         }
 
@@ -180,8 +193,11 @@ namespace Ralmevik.TELDAREL.Cps.Core.PipeLine
         {
             // Queued trips are dropped without finishing, so they raise no finish events.
             _stoped = true;
-            _tripQueue.Clear();
-            _tripQueue0.Clear();
+            lock (_tripQueue)
+            {
+                _tripQueue.Clear();
+                _tripQueue0.Clear();
+            }
         }
 
         //是否完成

@@ -90,7 +90,6 @@ namespace Ralmevik.TELDAREL.Cps.UI.Ucs
         {
             InitializeComponent();
             txt_Value.TextChanged += new EventHandler(Txt_Value_TextChanged);
-            txt_Value.KeyPress += new KeyPressEventHandler(Txt_Value_KeyPress);
             txt_Value.LostFocus += new EventHandler(Txt_Value_LostFocus);
             // The control handles its own key-press event, so the byte-length check runs on every
             // key typed into the box.
